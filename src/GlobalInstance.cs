@@ -1,0 +1,6 @@
+using SxpSoap;
+
+internal class GlobalInstance
+{
+	public static Subscriber m_Subscriber;
+}

@@ -1,0 +1,124 @@
+namespace SxpSoap.sxp {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.xml.com/sxp/core/2008/02")]
+    public partial class WorkflowFilterType {
+        
+        private System.DateTime fromDateField;
+        
+        private bool fromDateFieldSpecified;
+        
+        private System.DateTime toDateField;
+        
+        private bool toDateFieldSpecified;
+        
+        private string userNameField;
+        
+        private UserType userTypeField;
+        
+        private bool userTypeFieldSpecified;
+        
+        private string accountNameField;
+        
+        private string scenarioNameField;
+        
+        private string processNameField;
+        
+        public System.DateTime fromDate {
+            get {
+                return this.fromDateField;
+            }
+            set {
+                this.fromDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool fromDateSpecified {
+            get {
+                return this.fromDateFieldSpecified;
+            }
+            set {
+                this.fromDateFieldSpecified = value;
+            }
+        }
+        
+        public System.DateTime toDate {
+            get {
+                return this.toDateField;
+            }
+            set {
+                this.toDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool toDateSpecified {
+            get {
+                return this.toDateFieldSpecified;
+            }
+            set {
+                this.toDateFieldSpecified = value;
+            }
+        }
+        
+        public string userName {
+            get {
+                return this.userNameField;
+            }
+            set {
+                this.userNameField = value;
+            }
+        }
+        
+        public UserType userType {
+            get {
+                return this.userTypeField;
+            }
+            set {
+                this.userTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool userTypeSpecified {
+            get {
+                return this.userTypeFieldSpecified;
+            }
+            set {
+                this.userTypeFieldSpecified = value;
+            }
+        }
+        
+        public string accountName {
+            get {
+                return this.accountNameField;
+            }
+            set {
+                this.accountNameField = value;
+            }
+        }
+        
+        public string scenarioName {
+            get {
+                return this.scenarioNameField;
+            }
+            set {
+                this.scenarioNameField = value;
+            }
+        }
+        
+        public string processName {
+            get {
+                return this.processNameField;
+            }
+            set {
+                this.processNameField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,567 @@
+using System;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security;
+using Microsoft.VisualC;
+using SxpSoap.sxp;
+using std;
+
+namespace std
+{
+	[NativeCppClass]
+	[DebugInfoInPDB]
+	[MiscellaneousBits(64)]
+	internal struct AllocatorBase
+	{
+		[SpecialName]
+		public unsafe static void CopyFrom([In] AllocatorBase* target, [In] AllocatorBase* source)
+		{
+		}
+	}
+
+	[MiscellaneousBits(64)]
+	[DebugInfoInPDB]
+	[NativeCppClass]
+	internal struct AllocatorAdapter
+	{
+		[SpecialName]
+		public unsafe static void CopyFrom([In] AllocatorAdapter* target, [In] AllocatorAdapter* source)
+		{
+		}
+	}
+}
+
+internal partial class Module1
+{
+	internal unsafe static getAccountInfoResponse_t* getAccountInfoResponse_ManagedToNative([In] GlobalInternalData_t* GlobalInternalData, [In] getAccountInfoResponse Response)
+	{
+		if (GlobalInternalData == null)
+		{
+			return null;
+		}
+		getAccountInfoResponse_t* result = (getAccountInfoResponse_t*)((IntPtr)((void*)GlobalInternalData) + 106440);
+		Module1.byd((getAccountInfoResponseInternal_t*)result);
+		getAccountInfoResponse_t* result2 = result;
+		if (Response == null)
+		{
+			return result2;
+		}
+		*((int*)result2) = (Response.result ? 1 : 0);
+		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((IntPtr)((void*)result2) + 4));
+		Module1.AccountInfoType_ManagedToNative(Response.accountInfo, (AccountInfoType_t*)((IntPtr)((void*)result2) + 12));
+		return result2;
+	}
+
+	internal unsafe static getPrintChargingRuleResponse_t* getPrintChargingRuleResponse_ManagedToNative([In] GlobalInternalData_t* GlobalInternalData, [In] getPrintChargingRuleResponse Response)
+	{
+		if (GlobalInternalData == null)
+		{
+			return null;
+		}
+		getPrintChargingRuleResponse_t* result = (getPrintChargingRuleResponse_t*)((IntPtr)((void*)GlobalInternalData) + 106492);
+		Module1.byi((getPrintChargingRuleResponseInternal_t*)result);
+		getPrintChargingRuleResponse_t* result2 = result;
+		if (Response == null)
+		{
+			return result2;
+		}
+		*((int*)result2) = (Response.result ? 1 : 0);
+		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((IntPtr)((void*)result2) + 4));
+		Module1.PrintCostsTableType_ManagedToNative(Response.rule, (PrintCostsTableType_t*)((IntPtr)((void*)result2) + 12));
+		return result2;
+	}
+
+	internal unsafe static getQuotaControlSettingsResponse_t* getQuotaControlSettingsResponse_ManagedToNative([In] GlobalInternalData_t* GlobalInternalData, [In] getQuotaControlSettingsResponse Response)
+	{
+		if (GlobalInternalData == null)
+		{
+			return null;
+		}
+		getQuotaControlSettingsResponse_t* result = (getQuotaControlSettingsResponse_t*)((IntPtr)((void*)GlobalInternalData) + 106612);
+		Module1.byx((getQuotaControlSettingsResponseInternal_t*)result);
+		getQuotaControlSettingsResponse_t* result2 = result;
+		if (Response == null)
+		{
+			return result2;
+		}
+		*((int*)result2) = (Response.result ? 1 : 0);
+		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((IntPtr)((void*)result2) + 4));
+		Module1.QuotaControlSettingsType_ManagedToNative(Response.settings, (QuotaControlSettingsType_t*)((IntPtr)((void*)result2) + 12));
+		return result2;
+	}
+
+	internal unsafe static getUserDefaultAccountResponse_t* getUserDefaultAccountResponse_ManagedToNative([In] GlobalInternalData_t* GlobalInternalData, [In] getUserDefaultAccountResponse Response)
+	{
+		if (GlobalInternalData == null)
+		{
+			return null;
+		}
+		getUserDefaultAccountResponse_t* result = (getUserDefaultAccountResponse_t*)((IntPtr)((void*)GlobalInternalData) + 106756);
+		Module1.bzd((getUserDefaultAccountResponseInternal_t*)result);
+		getUserDefaultAccountResponse_t* result2 = result;
+		if (Response == null)
+		{
+			return result2;
+		}
+		*((int*)result2) = (Response.result ? 1 : 0);
+		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((IntPtr)((void*)result2) + 4));
+		Module1.AccountIDType_ManagedToNative(Response.defaultAccount, (AccountIDType_t*)((IntPtr)((void*)result2) + 12));
+		return result2;
+	}
+
+	internal unsafe static getDeviceStatusListResponse_t* getDeviceStatusListResponse_ManagedToNative([In] GlobalInternalData_t* GlobalInternalData, [In] getDeviceStatusListResponse Response)
+	{
+		if (GlobalInternalData == null)
+		{
+			return null;
+		}
+		getDeviceStatusListResponse_t* result = (getDeviceStatusListResponse_t*)((IntPtr)((void*)GlobalInternalData) + 110216);
+		Module1.bzm((getDeviceStatusListResponseInternal_t*)result);
+		getDeviceStatusListResponse_t* result2 = result;
+		if (Response == null)
+		{
+			return result2;
+		}
+		*((int*)result2) = (Response.result ? 1 : 0);
+		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((IntPtr)((void*)result2) + 4));
+		Module1.DeviceStatusListType_ManagedToNative(Response.deviceStatus, (DeviceStatusListType_t*)((IntPtr)((void*)result2) + 12));
+		return result2;
+	}
+
+	internal unsafe static void ReleaseDeviceLogsResponseInternal([In] getDeviceLogsResponseInternal_t* response)
+	{
+		Module1.bzp(response);
+	}
+
+	internal unsafe static getDeviceLogsResponse_t* getDeviceLogsResponse_ManagedToNative([In] GlobalInternalData_t* GlobalInternalData, [In] getDeviceLogsResponse Response)
+	{
+		if (GlobalInternalData == null)
+		{
+			return null;
+		}
+		getDeviceLogsResponse_t* result = (getDeviceLogsResponse_t*)((IntPtr)((void*)GlobalInternalData) + 110240);
+		Module1.bzp((getDeviceLogsResponseInternal_t*)result);
+		getDeviceLogsResponse_t* result2 = result;
+		if (Response == null)
+		{
+			return result2;
+		}
+		*((int*)result2) = (Response.result ? 1 : 0);
+		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((IntPtr)((void*)result2) + 4));
+		Module1.CommonListInfoType_ManagedToNative(Response.listInfo, (CommonListInfoType_t*)((IntPtr)((void*)result2) + 12));
+		Module1.DeviceLogListType_ManagedToNative(Response.deviceLogList, (DeviceLogListType_t*)((IntPtr)((void*)result2) + 48));
+		return result2;
+	}
+
+	internal unsafe static void ReleaseAccessLogsResponseInternal([In] getAccessLogsResponseInternal_t* response)
+	{
+		Module1.bzs(response);
+	}
+
+	internal unsafe static getAccessLogsResponse_t* getAccessLogsResponse_ManagedToNative([In] GlobalInternalData_t* GlobalInternalData, [In] getAccessLogsResponse Response)
+	{
+		if (GlobalInternalData == null)
+		{
+			return null;
+		}
+		getAccessLogsResponse_t* result = (getAccessLogsResponse_t*)((IntPtr)((void*)GlobalInternalData) + 110300);
+		Module1.bzs((getAccessLogsResponseInternal_t*)result);
+		getAccessLogsResponse_t* result2 = result;
+		if (Response == null)
+		{
+			return result2;
+		}
+		*((int*)result2) = (Response.result ? 1 : 0);
+		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((IntPtr)((void*)result2) + 4));
+		Module1.CommonListInfoType_ManagedToNative(Response.listInfo, (CommonListInfoType_t*)((IntPtr)((void*)result2) + 12));
+		Module1.AccessLogListType_ManagedToNative(Response.accessLogList, (AccessLogListType_t*)((IntPtr)((void*)result2) + 48));
+		return result2;
+	}
+
+	internal unsafe static void ReleaseWorkflowLogsResponseInternal([In] getWorkflowLogsResponseInternal_t* response)
+	{
+		Module1.bzv(response);
+	}
+
+	internal unsafe static getWorkflowLogsResponse_t* getWorkflowLogsResponse_ManagedToNative([In] GlobalInternalData_t* GlobalInternalData, [In] getWorkflowLogsResponse Response)
+	{
+		if (GlobalInternalData == null)
+		{
+			return null;
+		}
+		getWorkflowLogsResponse_t* result = (getWorkflowLogsResponse_t*)((IntPtr)((void*)GlobalInternalData) + 110360);
+		Module1.bzv((getWorkflowLogsResponseInternal_t*)result);
+		getWorkflowLogsResponse_t* result2 = result;
+		if (Response == null)
+		{
+			return result2;
+		}
+		*((int*)result2) = (Response.result ? 1 : 0);
+		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((IntPtr)((void*)result2) + 4));
+		Module1.CommonListInfoType_ManagedToNative(Response.listInfo, (CommonListInfoType_t*)((IntPtr)((void*)result2) + 12));
+		Module1.WorkflowListType_ManagedToNative(Response.workflowList, (WorkflowListType_t*)((IntPtr)((void*)result2) + 48));
+		return result2;
+	}
+
+	internal unsafe static void ReleaseSubscribeNotificationResponseInternal([In] subscribeNotificationResponseInternal_t* response)
+	{
+		Module1.bzy(response);
+	}
+
+	internal unsafe static subscribeNotificationResponse_t* subscribeNotificationResponse_ManagedToNative([In] GlobalInternalData_t* GlobalInternalData, [In] subscribeNotificationResponse Response)
+	{
+		if (GlobalInternalData == null)
+		{
+			return null;
+		}
+		subscribeNotificationResponse_t* result = (subscribeNotificationResponse_t*)((IntPtr)((void*)GlobalInternalData) + 110420);
+		Module1.bzy((subscribeNotificationResponseInternal_t*)result);
+		subscribeNotificationResponse_t* result2 = result;
+		if (Response == null)
+		{
+			return result2;
+		}
+		*((int*)result2) = (Response.result ? 1 : 0);
+		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((IntPtr)((void*)result2) + 4));
+		Module1.CommonIDType_ManagedToNative(Response.subscriptionId, (CommonIDType_t*)((IntPtr)((void*)result2) + 12));
+		Module1.StringGeneralType_ManagedToNative(Response.expires, (StringGeneralType_t*)((IntPtr)((void*)result2) + 108));
+		return result2;
+	}
+
+	internal unsafe static void ReleaseLastExceptionInfoInternal([In] GetLastExceptionInfoInternal_t* info)
+	{
+		Module1.can(info);
+	}
+
+	internal unsafe static void GetLastExceptionInfo_ManagedToNative([In] GlobalInternalData_t* GlobalInternalData, Exception e)
+	{
+		if (GlobalInternalData == null)
+		{
+			return;
+		}
+		GetLastExceptionInfo_t* ptr = (GetLastExceptionInfo_t*)((IntPtr)((void*)GlobalInternalData) + 110600);
+		Module1.can((GetLastExceptionInfoInternal_t*)ptr);
+		GetLastExceptionInfo_t* ptr2 = ptr;
+		if (e == null)
+		{
+			return;
+		}
+		string text = e.GetType().ToString();
+		string text2 = e.Message;
+		string stackTrace = e.StackTrace;
+		Module1.StringGeneralType_ManagedToNative(text, (StringGeneralType_t*)ptr2);
+		Module1.StringGeneralType_ManagedToNative(text2, (StringGeneralType_t*)((IntPtr)((void*)ptr2) + 8));
+		Module1.StringGeneralType_ManagedToNative(stackTrace, (StringGeneralType_t*)((IntPtr)((void*)ptr2) + 16));
+		Exception innerException = e.InnerException;
+		if (innerException == null)
+		{
+			return;
+		}
+		string text3 = innerException.GetType().ToString();
+		string message = innerException.Message;
+		string stackTrace2 = innerException.StackTrace;
+		Module1.StringGeneralType_ManagedToNative(text3, (StringGeneralType_t*)((IntPtr)((void*)ptr2) + 24));
+		Module1.StringGeneralType_ManagedToNative(message, (StringGeneralType_t*)((IntPtr)((void*)ptr2) + 32));
+		Module1.StringGeneralType_ManagedToNative(stackTrace2, (StringGeneralType_t*)((IntPtr)((void*)ptr2) + 40));
+	}
+
+	internal unsafe static AllocatorIdNode* AllocateIdContainer([In] AllocatorIdNode* container, [In] AllocatorBase* _Al)
+	{
+		void* ptr = Module1.@new(4u);
+		_Aux_cont* ptr2 = (_Aux_cont*)ptr;
+		bool constructed = false;
+		_Aux_cont* result;
+		try
+		{
+			if (ptr != null)
+			{
+				*(AllocatorIdNode**)ptr = container;
+				result = (_Aux_cont*)ptr;
+				constructed = true;
+			}
+			else
+			{
+				result = null;
+				constructed = true;
+			}
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				Module1.delete((void*)ptr2, ptr);
+			}
+		}
+		*(_Aux_cont**)container = result;
+		return container;
+	}
+
+	internal unsafe static Nullable<AccountType> AccountType_NativeToManaged([In] AccountType_t* Native)
+	{
+		Nullable<AccountType> result = default(Nullable<AccountType>);
+		if (Native == null)
+		{
+			return result;
+		}
+		if (*(int*)Native == 1)
+		{
+			return result;
+		}
+		int num = *(int*)((IntPtr)((void*)Native) + 4);
+		if (num != 1)
+		{
+			if (num == 2)
+			{
+				result = AccountType.e_Account;
+			}
+			else
+			{
+				if (num != 3)
+				{
+					return result;
+				}
+				result = AccountType.e_AccountGroup;
+			}
+		}
+		else
+		{
+			result = AccountType.e_User;
+		}
+		return result;
+	}
+
+	internal unsafe static Nullable<PermissionValueType> PermissionValueType_NativeToManaged([In] PermissionValueType_t* Native)
+	{
+		Nullable<PermissionValueType> result = default(Nullable<PermissionValueType>);
+		if (Native == null)
+		{
+			return result;
+		}
+		if (*(int*)Native == 1)
+		{
+			return result;
+		}
+		int num = *(int*)((IntPtr)((void*)Native) + 4);
+		if (num != 1)
+		{
+			if (num == 2)
+			{
+				result = PermissionValueType.e_disable;
+			}
+			else
+			{
+				if (num != 3)
+				{
+					return result;
+				}
+				result = PermissionValueType.e_userSettings;
+			}
+		}
+		else
+		{
+			result = PermissionValueType.e_enable;
+		}
+		return result;
+	}
+
+	internal unsafe static Nullable<RestrictionModeType> RestrictionModeType_NativeToManaged([In] RestrictionModeType_t* Native)
+	{
+		Nullable<RestrictionModeType> result = default(Nullable<RestrictionModeType>);
+		if (Native == null)
+		{
+			return result;
+		}
+		if (*(int*)Native == 1)
+		{
+			return result;
+		}
+		int num = *(int*)((IntPtr)((void*)Native) + 4);
+		if (num != 1)
+		{
+			if (num == 2)
+			{
+				result = RestrictionModeType.e_restrictOff;
+			}
+			else
+			{
+				if (num != 3)
+				{
+					return result;
+				}
+				result = RestrictionModeType.e_restrictExcess;
+			}
+		}
+		else
+		{
+			result = RestrictionModeType.e_restrictExceedingPageLimit;
+		}
+		return result;
+	}
+
+	internal unsafe static Nullable<UserInternalAttrType> UserInternalAttrType_NativeToManaged([In] UserInternalAttrType_t* Native)
+	{
+		Nullable<UserInternalAttrType> result = default(Nullable<UserInternalAttrType>);
+		if (Native == null)
+		{
+			return result;
+		}
+		if (*(int*)Native == 1)
+		{
+			return result;
+		}
+		switch (*(int*)((IntPtr)((void*)Native) + 4) - 1)
+		{
+		case 0:
+			result = UserInternalAttrType.e_None;
+			break;
+		case 1:
+			result = UserInternalAttrType.e_Robot;
+			break;
+		case 2:
+			result = UserInternalAttrType.e_NoBalance;
+			break;
+		case 3:
+			result = UserInternalAttrType.e_Copy;
+			break;
+		case 4:
+			result = UserInternalAttrType.e_PrintQueue;
+			break;
+		case 5:
+			result = UserInternalAttrType.e_Order;
+			break;
+		}
+		return result;
+	}
+
+	internal unsafe static Nullable<UserType> UserType_NativeToManaged([In] UserType_t* Native)
+	{
+		Nullable<UserType> result = default(Nullable<UserType>);
+		if (Native == null)
+		{
+			return result;
+		}
+		if (*(int*)Native == 1)
+		{
+			return result;
+		}
+		int num = *(int*)((IntPtr)((void*)Native) + 4);
+		if (num != 1)
+		{
+			if (num == 2)
+			{
+				result = UserType.e_User;
+			}
+		}
+		else
+		{
+			result = UserType.e_Admin;
+		}
+		return result;
+	}
+
+	internal unsafe static int DeleteFile([In] char* lpFileName)
+	{
+		return Module1.DeleteFileW(lpFileName);
+	}
+
+	internal unsafe static void ReleaseLogOutputControl([In] LogOutputControl_t* logControl)
+	{
+		Module1.cat(logControl);
+	}
+
+	internal unsafe static void WriteUString32Item(LogOutputControl_t* LogControl, uint OffsetTabCount, char* ItemLabel, UString32Type_t* ItemValue, int ItemIsOptional)
+	{
+		char* ptr = null;
+		if (ItemValue != null && *(int*)ItemValue != 1)
+		{
+			ptr = (char*)((IntPtr)((void*)ItemValue) + 4);
+		}
+		Module1.cbh(LogControl, OffsetTabCount, ItemLabel, ptr, ItemIsOptional);
+	}
+
+	internal unsafe static void WriteStringGeneralItem(LogOutputControl_t* LogControl, uint OffsetTabCount, char* ItemLabel, StringGeneralType_t* ItemValue, int ItemIsOptional)
+	{
+		char* lpSource = null;
+		if (ItemValue != null && *(int*)ItemValue != 1)
+		{
+			lpSource = *(char**)((IntPtr)((void*)ItemValue) + 4);
+		}
+		Module1.cbh(LogControl, OffsetTabCount, ItemLabel, lpSource, ItemIsOptional);
+	}
+
+	internal unsafe static void WriteString64Item(LogOutputControl_t* LogControl, uint OffsetTabCount, char* ItemLabel, String64Type_t* ItemValue, int ItemIsOptional)
+	{
+		char* ptr = null;
+		if (ItemValue != null && *(int*)ItemValue != 1)
+		{
+			ptr = (char*)((IntPtr)((void*)ItemValue) + 4);
+		}
+		Module1.cbh(LogControl, OffsetTabCount, ItemLabel, ptr, ItemIsOptional);
+	}
+
+	internal unsafe static void WriteUString64Item(LogOutputControl_t* LogControl, uint OffsetTabCount, char* ItemLabel, UString64Type_t* ItemValue, int ItemIsOptional)
+	{
+		char* ptr = null;
+		if (ItemValue != null && *(int*)ItemValue != 1)
+		{
+			ptr = (char*)((IntPtr)((void*)ItemValue) + 4);
+		}
+		Module1.cbh(LogControl, OffsetTabCount, ItemLabel, ptr, ItemIsOptional);
+	}
+
+	internal unsafe static void WriteSessionIdItem(LogOutputControl_t* LogControl, uint OffsetTabCount, char* ItemLabel, SessionIDType_t* ItemValue, int ItemIsOptional)
+	{
+		char* sessionId;
+		if (ItemValue != null)
+		{
+			sessionId = (char*)((IntPtr)((void*)ItemValue) + 4);
+		}
+		else
+		{
+			sessionId = null;
+		}
+		Module1.cbh(LogControl, OffsetTabCount, ItemLabel, sessionId, ItemIsOptional);
+	}
+
+	internal unsafe static void FreeJuContainer([In] JuContainer* container)
+	{
+		Module1.delete((void*)(*(int*)container));
+	}
+
+	internal unsafe static JuContainer* AllocateJuContainer([In] JuContainer* container, [In] AllocatorAdapter* _Al)
+	{
+		void* ptr = Module1.@new(4u);
+		_Aux_cont* ptr2 = (_Aux_cont*)ptr;
+		bool constructed = false;
+		_Aux_cont* result;
+		try
+		{
+			if (ptr != null)
+			{
+				*(JuContainer**)ptr = container;
+				result = (_Aux_cont*)ptr;
+				constructed = true;
+			}
+			else
+			{
+				result = null;
+				constructed = true;
+			}
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				Module1.delete((void*)ptr2, ptr);
+			}
+		}
+		*(_Aux_cont**)container = result;
+		return container;
+	}
+
+	internal unsafe static void FreeJvNode([In] JwContainer* container, [In] jv._Node* _Ptr, [In] uint count)
+	{
+		Module1.delete((void*)_Ptr);
+	}
+}
