@@ -41,7 +41,7 @@ internal partial class Module1
 			return null;
 		}
 		getAccountInfoResponse_t* result = (getAccountInfoResponse_t*)((IntPtr)((void*)GlobalInternalData) + 106440);
-		Module1.byd((getAccountInfoResponseInternal_t*)result);
+		Module1.ConstructResponseInternal((getAccountInfoResponseInternal_t*)result);
 		getAccountInfoResponse_t* result2 = result;
 		if (Response == null)
 		{
@@ -60,7 +60,7 @@ internal partial class Module1
 			return null;
 		}
 		getPrintChargingRuleResponse_t* result = (getPrintChargingRuleResponse_t*)((IntPtr)((void*)GlobalInternalData) + 106492);
-		Module1.byi((getPrintChargingRuleResponseInternal_t*)result);
+		Module1.ConstructResponseInternal((getPrintChargingRuleResponseInternal_t*)result);
 		getPrintChargingRuleResponse_t* result2 = result;
 		if (Response == null)
 		{
@@ -79,7 +79,7 @@ internal partial class Module1
 			return null;
 		}
 		getQuotaControlSettingsResponse_t* result = (getQuotaControlSettingsResponse_t*)((IntPtr)((void*)GlobalInternalData) + 106612);
-		Module1.byx((getQuotaControlSettingsResponseInternal_t*)result);
+		Module1.ConstructResponseInternal((getQuotaControlSettingsResponseInternal_t*)result);
 		getQuotaControlSettingsResponse_t* result2 = result;
 		if (Response == null)
 		{
@@ -98,7 +98,7 @@ internal partial class Module1
 			return null;
 		}
 		getUserDefaultAccountResponse_t* result = (getUserDefaultAccountResponse_t*)((IntPtr)((void*)GlobalInternalData) + 106756);
-		Module1.bzd((getUserDefaultAccountResponseInternal_t*)result);
+		Module1.ConstructResponseInternal((getUserDefaultAccountResponseInternal_t*)result);
 		getUserDefaultAccountResponse_t* result2 = result;
 		if (Response == null)
 		{
@@ -117,7 +117,7 @@ internal partial class Module1
 			return null;
 		}
 		getDeviceStatusListResponse_t* result = (getDeviceStatusListResponse_t*)((IntPtr)((void*)GlobalInternalData) + 110216);
-		Module1.bzm((getDeviceStatusListResponseInternal_t*)result);
+		Module1.ConstructResponseInternal((getDeviceStatusListResponseInternal_t*)result);
 		getDeviceStatusListResponse_t* result2 = result;
 		if (Response == null)
 		{
@@ -131,7 +131,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseDeviceLogsResponseInternal([In] getDeviceLogsResponseInternal_t* response)
 	{
-		Module1.bzp(response);
+		Module1.ConstructResponseInternal(response);
 	}
 
 	internal unsafe static getDeviceLogsResponse_t* getDeviceLogsResponse_ManagedToNative([In] GlobalInternalData_t* GlobalInternalData, [In] getDeviceLogsResponse Response)
@@ -140,8 +140,8 @@ internal partial class Module1
 		{
 			return null;
 		}
-		getDeviceLogsResponse_t* result = (getDeviceLogsResponse_t*)((IntPtr)((void*)GlobalInternalData) + 110240);
-		Module1.bzp((getDeviceLogsResponseInternal_t*)result);
+		getDeviceLogsResponse_t* result = (getDeviceLogsResponse_t*)((IntPtr)((void*)GlobalInternalData) + 110216 + sizeof(getDeviceStatusListResponse_t));
+		Module1.ConstructResponseInternal((getDeviceLogsResponseInternal_t*)result);
 		getDeviceLogsResponse_t* result2 = result;
 		if (Response == null)
 		{
@@ -156,7 +156,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseAccessLogsResponseInternal([In] getAccessLogsResponseInternal_t* response)
 	{
-		Module1.bzs(response);
+		Module1.ConstructResponseInternal(response);
 	}
 
 	internal unsafe static getAccessLogsResponse_t* getAccessLogsResponse_ManagedToNative([In] GlobalInternalData_t* GlobalInternalData, [In] getAccessLogsResponse Response)
@@ -165,8 +165,8 @@ internal partial class Module1
 		{
 			return null;
 		}
-		getAccessLogsResponse_t* result = (getAccessLogsResponse_t*)((IntPtr)((void*)GlobalInternalData) + 110300);
-		Module1.bzs((getAccessLogsResponseInternal_t*)result);
+		getAccessLogsResponse_t* result = (getAccessLogsResponse_t*)((IntPtr)((void*)GlobalInternalData) + 110216 + sizeof(getDeviceStatusListResponse_t) + sizeof(getDeviceLogsResponse_t));
+		Module1.ConstructResponseInternal((getAccessLogsResponseInternal_t*)result);
 		getAccessLogsResponse_t* result2 = result;
 		if (Response == null)
 		{
@@ -181,7 +181,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseWorkflowLogsResponseInternal([In] getWorkflowLogsResponseInternal_t* response)
 	{
-		Module1.bzv(response);
+		Module1.ConstructResponseInternal(response);
 	}
 
 	internal unsafe static getWorkflowLogsResponse_t* getWorkflowLogsResponse_ManagedToNative([In] GlobalInternalData_t* GlobalInternalData, [In] getWorkflowLogsResponse Response)
@@ -190,8 +190,8 @@ internal partial class Module1
 		{
 			return null;
 		}
-		getWorkflowLogsResponse_t* result = (getWorkflowLogsResponse_t*)((IntPtr)((void*)GlobalInternalData) + 110360);
-		Module1.bzv((getWorkflowLogsResponseInternal_t*)result);
+		getWorkflowLogsResponse_t* result = (getWorkflowLogsResponse_t*)((IntPtr)((void*)GlobalInternalData) + 110216 + sizeof(getDeviceStatusListResponse_t) + sizeof(getDeviceLogsResponse_t) + sizeof(getAccessLogsResponse_t));
+		Module1.ConstructResponseInternal((getWorkflowLogsResponseInternal_t*)result);
 		getWorkflowLogsResponse_t* result2 = result;
 		if (Response == null)
 		{
@@ -206,7 +206,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseSubscribeNotificationResponseInternal([In] subscribeNotificationResponseInternal_t* response)
 	{
-		Module1.bzy(response);
+		Module1.ConstructResponseInternal(response);
 	}
 
 	internal unsafe static subscribeNotificationResponse_t* subscribeNotificationResponse_ManagedToNative([In] GlobalInternalData_t* GlobalInternalData, [In] subscribeNotificationResponse Response)
@@ -215,8 +215,8 @@ internal partial class Module1
 		{
 			return null;
 		}
-		subscribeNotificationResponse_t* result = (subscribeNotificationResponse_t*)((IntPtr)((void*)GlobalInternalData) + 110420);
-		Module1.bzy((subscribeNotificationResponseInternal_t*)result);
+		subscribeNotificationResponse_t* result = (subscribeNotificationResponse_t*)((IntPtr)((void*)GlobalInternalData) + 110216 + sizeof(getDeviceStatusListResponse_t) + sizeof(getDeviceLogsResponse_t) + sizeof(getAccessLogsResponse_t) + sizeof(getWorkflowLogsResponse_t));
+		Module1.ConstructResponseInternal((subscribeNotificationResponseInternal_t*)result);
 		subscribeNotificationResponse_t* result2 = result;
 		if (Response == null)
 		{
@@ -251,8 +251,8 @@ internal partial class Module1
 		string text2 = e.Message;
 		string stackTrace = e.StackTrace;
 		Module1.StringGeneralType_ManagedToNative(text, (StringGeneralType_t*)ptr2);
-		Module1.StringGeneralType_ManagedToNative(text2, (StringGeneralType_t*)((IntPtr)((void*)ptr2) + 8));
-		Module1.StringGeneralType_ManagedToNative(stackTrace, (StringGeneralType_t*)((IntPtr)((void*)ptr2) + 16));
+		Module1.StringGeneralType_ManagedToNative(text2, &ptr2->message);
+		Module1.StringGeneralType_ManagedToNative(stackTrace, &ptr2->stackTrace);
 		Exception innerException = e.InnerException;
 		if (innerException == null)
 		{
@@ -261,14 +261,14 @@ internal partial class Module1
 		string text3 = innerException.GetType().ToString();
 		string message = innerException.Message;
 		string stackTrace2 = innerException.StackTrace;
-		Module1.StringGeneralType_ManagedToNative(text3, (StringGeneralType_t*)((IntPtr)((void*)ptr2) + 24));
-		Module1.StringGeneralType_ManagedToNative(message, (StringGeneralType_t*)((IntPtr)((void*)ptr2) + 32));
-		Module1.StringGeneralType_ManagedToNative(stackTrace2, (StringGeneralType_t*)((IntPtr)((void*)ptr2) + 40));
+		Module1.StringGeneralType_ManagedToNative(text3, &ptr2->innerExceptionType);
+		Module1.StringGeneralType_ManagedToNative(message, &ptr2->innerMessage);
+		Module1.StringGeneralType_ManagedToNative(stackTrace2, &ptr2->innerStackTrace);
 	}
 
 	internal unsafe static AllocatorIdNode* AllocateIdContainer([In] AllocatorIdNode* container, [In] AllocatorBase* _Al)
 	{
-		void* ptr = Module1.@new(4u);
+		void* ptr = Module1.@new((uint)sizeof(void*));
 		_Aux_cont* ptr2 = (_Aux_cont*)ptr;
 		bool constructed = false;
 		_Aux_cont* result;
@@ -526,12 +526,12 @@ internal partial class Module1
 
 	internal unsafe static void FreeJuContainer([In] JuContainer* container)
 	{
-		Module1.delete((void*)(*(int*)container));
+		Module1.delete(*(void**)container);
 	}
 
 	internal unsafe static JuContainer* AllocateJuContainer([In] JuContainer* container, [In] AllocatorAdapter* _Al)
 	{
-		void* ptr = Module1.@new(4u);
+		void* ptr = Module1.@new((uint)sizeof(void*));
 		_Aux_cont* ptr2 = (_Aux_cont*)ptr;
 		bool constructed = false;
 		_Aux_cont* result;
@@ -563,5 +563,43 @@ internal partial class Module1
 	internal unsafe static void FreeJvNode([In] JwContainer* container, [In] jv._Node* _Ptr, [In] uint count)
 	{
 		Module1.delete((void*)_Ptr);
+	}
+
+	// Frees the six strings of the last exception info and empties it.
+	internal unsafe static void can([In] GetLastExceptionInfoInternal_t* info)
+	{
+		StringGeneralType_t* strings = (StringGeneralType_t*)info;
+		for (int i = 0; i < 6; i++)
+		{
+			Module1.delete(strings[i].value);
+		}
+		*info = default(GetLastExceptionInfoInternal_t);
+	}
+
+	// Writes one item line to the log output: the label and value, indented by the tab count. An absent optional item is left out.
+	internal unsafe static void cbh(LogOutputControl_t* LogControl, uint OffsetTabCount, char* ItemLabel, char* ItemValue, int ItemIsOptional)
+	{
+		if (LogControl == null || (ItemValue == null && ItemIsOptional != 0))
+		{
+			return;
+		}
+		string text = ((LogControl->text == null) ? "" : new string(LogControl->text)) + new string('\t', (int)OffsetTabCount)
+			+ ((ItemLabel == null) ? "" : new string(ItemLabel)) + ": " + ((ItemValue == null) ? "" : new string(ItemValue)) + "\n";
+		Module1.delete(LogControl->text);
+		LogControl->text = Module1.NativeStringCopy(text);
+	}
+
+	// Releases the log output.
+	internal unsafe static void cat([In] LogOutputControl_t* logControl)
+	{
+		Module1.delete(logControl->text);
+		logControl->text = null;
+	}
+
+	// Releases a tree node's cell: frees the block that its NodeLockBase holds.
+	internal unsafe static void ckd([In] NodeLockBase* cell)
+	{
+		Module1.delete(cell->_Ptr);
+		cell->_Ptr = null;
 	}
 }

@@ -1,6 +1,5 @@
   using System;
-  namespace SxpSoap.sxp
-  {
+  using SxpSoap.sxp;
       using System.Xml.Serialization;
   using System;
   using System.Collections;
@@ -35,7 +34,7 @@
                           }
                           else
                           {
-                              if ((RestrictedStringCheck(Enum_StringType.ustring32, pElement->value) == 0))
+                              if ((RestrictedStringCheck(Enum_StringType.UString32, pElement->value) == 0))
                               {
                                   tempString = null;
                               }
@@ -132,7 +131,7 @@
                       }
                       else
                       {
-                          if ((RestrictedStringCheck(Enum_StringType.ustring256, pString5->value) == 0))
+                          if ((RestrictedStringCheck(Enum_StringType.UString256, pString5->value) == 0))
                           {
                               tempString = null;
                           }
@@ -214,7 +213,7 @@
                   }
                   else
                   {
-                      if ((RestrictedStringCheck(Enum_StringType.ustring32, Native->userName) == 0))
+                      if ((RestrictedStringCheck(Enum_StringType.UString32, Native->userName) == 0))
                       {
                           tempString = null;
                       }
@@ -238,7 +237,7 @@
                       }
                       else
                       {
-                          if ((RestrictedStringCheck(Enum_StringType.string32, passString11->value) == 0))
+                          if ((RestrictedStringCheck(Enum_StringType.String32, passString11->value) == 0))
                           {
                               tempPassString = null;
                           }
@@ -371,7 +370,7 @@
                       }
                       else
                       {
-                          if ((RestrictedStringCheck(Enum_StringType.ustring32, pString26->value) == 0))
+                          if ((RestrictedStringCheck(Enum_StringType.UString32, pString26->value) == 0))
                           {
                               tempString = null;
                           }
@@ -641,7 +640,7 @@
                       }
                       else
                       {
-                          if ((RestrictedStringCheck(Enum_StringType.string64, pString44->value) == 0))
+                          if ((RestrictedStringCheck(Enum_StringType.String64, pString44->value) == 0))
                           {
                               tempString = null;
                           }
@@ -995,5 +994,73 @@
                       }
                   }
               }
+              internal unsafe static void UserIDType_ManagedToNative(UserIDType Managed, UserIDType_t* Native)
+              {
+                  if ((Native != null))
+                  {
+                      if ((Managed == null))
+                      {
+                          Native->present = 1;
+                      }
+                      else
+                      {
+                          Native->present = 0;
+                          UString32Type_ManagedToNative(Managed.userName, &(Native->userName));
+                          UserType_ManagedToNative(Managed.userType, &(Native->userType));
+                      }
+                  }
+              }
+              internal unsafe static void PersonalInfoType_ManagedToNative(PersonalInfoType Managed, PersonalInfoType_t* Native)
+              {
+                  if ((Native != null))
+                  {
+                      if ((Managed == null))
+                      {
+                          Native->present = 1;
+                      }
+                      else
+                      {
+                          Native->present = 0;
+                          UString64Type_ManagedToNative(Managed.displayName, &(Native->displayName));
+                          String64Type_ManagedToNative(Managed.emailAddress, &(Native->emailAddress));
+                          String64Type_ManagedToNative(Managed.language, &(Native->language));
+                          Native->pin.present = Managed.pinSpecified ? 0 : 1;
+                          Native->pin.value = Managed.pinSpecified ? Managed.pin : 0;
+                          UString256Type_ManagedToNative(Managed.cardId, &(Native->cardId));
+                      }
+                  }
+              }
+              internal unsafe static void PermissionType_ManagedToNative(PermissionType Managed, PermissionType_t* Native)
+              {
+                  if ((Native != null))
+                  {
+                      if ((Managed == null))
+                      {
+                          Native->present = 1;
+                      }
+                      else
+                      {
+                          Native->present = 0;
+                          UString64Type_ManagedToNative(Managed.permissionName, &(Native->permissionName));
+                          PermissionValueType_ManagedToNative(Managed.value, &(Native->value));
+                      }
+                  }
+              }
+              internal unsafe static void LdapRoleMappingEntryType_ManagedToNative(LdapRoleMappingEntryType Managed, LdapRoleMappingEntryType_t* Native)
+              {
+                  if ((Native != null))
+                  {
+                      if ((Managed == null))
+                      {
+                          Native->present = 1;
+                      }
+                      else
+                      {
+                          Native->present = 0;
+                          UString64Type_ManagedToNative(Managed.ldapAttrKey, &(Native->ldapAttrKey));
+                          UString64Type_ManagedToNative(Managed.ldapAttrValue, &(Native->ldapAttrValue));
+                          UString32Type_ManagedToNative(Managed.roleName, &(Native->roleName));
+                      }
+                  }
+              }
           }
-  }

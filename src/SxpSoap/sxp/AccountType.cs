@@ -1,0 +1,18 @@
+namespace SxpSoap.sxp {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.xml.com/sxp/core/2008/02")]
+    public enum AccountType {
+        
+        /// <remarks/>
+        e_User,
+        
+        /// <remarks/>
+        e_Account,
+        
+        /// <remarks/>
+        e_AccountGroup,
+    }
+}

@@ -1,0 +1,44 @@
+namespace SxpSoap.sxp {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.xml.com/sxp/core/2008/02")]
+    public partial class FolderDescriptionType {
+        
+        private bool distributionField;
+        
+        private string distributionNameField;
+        
+        private bool archiveField;
+        
+        public bool distribution {
+            get {
+                return this.distributionField;
+            }
+            set {
+                this.distributionField = value;
+            }
+        }
+        
+        public string distributionName {
+            get {
+                return this.distributionNameField;
+            }
+            set {
+                this.distributionNameField = value;
+            }
+        }
+        
+        public bool archive {
+            get {
+                return this.archiveField;
+            }
+            set {
+                this.archiveField = value;
+            }
+        }
+    }
+}

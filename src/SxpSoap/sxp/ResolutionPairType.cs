@@ -1,0 +1,33 @@
+namespace SxpSoap.sxp {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.xml.com/sxp/core/2008/02")]
+    public partial class ResolutionPairType {
+        
+        private uint horizontalField;
+        
+        private uint verticalField;
+        
+        public uint horizontal {
+            get {
+                return this.horizontalField;
+            }
+            set {
+                this.horizontalField = value;
+            }
+        }
+        
+        public uint vertical {
+            get {
+                return this.verticalField;
+            }
+            set {
+                this.verticalField = value;
+            }
+        }
+    }
+}

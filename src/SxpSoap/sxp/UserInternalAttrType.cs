@@ -1,0 +1,27 @@
+namespace SxpSoap.sxp {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.xml.com/sxp/core/2008/02")]
+    public enum UserInternalAttrType {
+        
+        /// <remarks/>
+        e_None,
+        
+        /// <remarks/>
+        e_Robot,
+        
+        /// <remarks/>
+        e_NoBalance,
+        
+        /// <remarks/>
+        e_Copy,
+        
+        /// <remarks/>
+        e_PrintQueue,
+        
+        /// <remarks/>
+        e_Order,
+    }
+}

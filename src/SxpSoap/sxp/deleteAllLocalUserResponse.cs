@@ -1,0 +1,56 @@
+namespace SxpSoap.sxp {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.xml.com/sxp/core/2008/02")]
+    public partial class deleteAllLocalUserResponse {
+        
+        private bool resultField;
+        
+        private ErrorReasonType errorReasonField;
+        
+        private CommonListInfoType listInfoField;
+        
+        private UserIDType[] userIdListField;
+        
+        public bool result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
+        
+        public ErrorReasonType errorReason {
+            get {
+                return this.errorReasonField;
+            }
+            set {
+                this.errorReasonField = value;
+            }
+        }
+        
+        public CommonListInfoType listInfo {
+            get {
+                return this.listInfoField;
+            }
+            set {
+                this.listInfoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("userId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        public UserIDType[] userIdList {
+            get {
+                return this.userIdListField;
+            }
+            set {
+                this.userIdListField = value;
+            }
+        }
+    }
+}

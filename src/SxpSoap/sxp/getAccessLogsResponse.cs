@@ -1,0 +1,56 @@
+namespace SxpSoap.sxp {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.xml.com/sxp/core/2008/02")]
+    public partial class getAccessLogsResponse {
+        
+        private bool resultField;
+        
+        private ErrorReasonType errorReasonField;
+        
+        private CommonListInfoType listInfoField;
+        
+        private AccessLogType[] accessLogListField;
+        
+        public bool result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
+        
+        public ErrorReasonType errorReason {
+            get {
+                return this.errorReasonField;
+            }
+            set {
+                this.errorReasonField = value;
+            }
+        }
+        
+        public CommonListInfoType listInfo {
+            get {
+                return this.listInfoField;
+            }
+            set {
+                this.listInfoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("accessLog", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        public AccessLogType[] accessLogList {
+            get {
+                return this.accessLogListField;
+            }
+            set {
+                this.accessLogListField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,44 @@
+namespace SxpSoap.sxp {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.xml.com/sxp/core/2008/02")]
+    public partial class getAccountInfoResponse {
+        
+        private bool resultField;
+        
+        private ErrorReasonType errorReasonField;
+        
+        private AccountInfoType accountInfoField;
+        
+        public bool result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
+        
+        public ErrorReasonType errorReason {
+            get {
+                return this.errorReasonField;
+            }
+            set {
+                this.errorReasonField = value;
+            }
+        }
+        
+        public AccountInfoType accountInfo {
+            get {
+                return this.accountInfoField;
+            }
+            set {
+                this.accountInfoField = value;
+            }
+        }
+    }
+}
