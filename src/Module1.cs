@@ -935,8 +935,6 @@ internal partial class Module1
         val[length] = '\0';
     }
 
-    internal static unsafe void SessionIDType_ManagedToNative(string Managed, SessionIDType_t* Native) => FixedStringType_ManagedToNative(Managed, (int*)Native, 40);
-
     internal static unsafe void CommonIDType_ManagedToNative(string Managed, CommonIDType_t* Native) => FixedStringType_ManagedToNative(Managed, (int*)Native, 45);
 
     internal static unsafe void String64Type_ManagedToNative(string Managed, String64Type_t* Native) => FixedStringType_ManagedToNative(Managed, (int*)Native, 64);

@@ -46,7 +46,7 @@ public unsafe class NativeTests : NativeTest
         Module1.UString64Type_ManagedToNative("Alice Ames", display);
         mail->present = 1;
         note->value = Chars("first login");
-        Module1.SessionIDType_ManagedToNative("S-1", session);
+        Module1.FixedStringType_ManagedToNative("S-1", (int*)session, 40);
 
         Module1.WriteUString32Item(log, 1, Chars("user"), user, 0);
         Module1.WriteUString64Item(log, 2, Chars("display"), display, 1);

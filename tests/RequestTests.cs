@@ -158,7 +158,7 @@ public unsafe class RequestTests : NativeTest
         String64Type_t* string64 = Zeroed<String64Type_t>();
         UString32Type_t* ustring32 = Zeroed<UString32Type_t>();
         UString64Type_t* ustring64 = Zeroed<UString64Type_t>();
-        Module1.SessionIDType_ManagedToNative(new string('s', 40), session);
+        Module1.FixedStringType_ManagedToNative(new string('s', 40), (int*)session, 40);
         Module1.CommonIDType_ManagedToNative(new string('c', 45), common);
         Module1.FixedStringType_ManagedToNative("~ printable ASCII !", (int*)string32, 32);
         Module1.String64Type_ManagedToNative(new string('x', 64), string64);
