@@ -6,6 +6,7 @@ using Xunit;
 public unsafe class NativeTests : NativeTest
 {
     private static string Text(StringGeneralType_t* value) => Module1.StringGeneralType_NativeToManaged(value);
+    private static bool Absent(StringGeneralType_t* value) => value->present == 1 && value->value == null;
 
     [Fact]
     public void LastExceptionInfoHoldsTheExceptionAndItsInnerOneUntilReleased()
@@ -27,9 +28,10 @@ public unsafe class NativeTests : NativeTest
 
         Module1.GetLastExceptionInfo_ManagedToNative(global, new FormatException("plain"));
         Assert.Equal(("System.FormatException", "plain", 1), (Text(&info->exceptionType), Text(&info->message), info->stackTrace.present));
-        Assert.True(info->innerExceptionType.value == null && info->innerMessage.value == null && info->innerStackTrace.value == null);
+        Assert.True(Absent(&info->innerExceptionType) && Absent(&info->innerMessage) && Absent(&info->innerStackTrace));
         Module1.ReleaseLastExceptionInfoInternal((GetLastExceptionInfoInternal_t*)info);
-        Assert.True(info->exceptionType.value == null && info->message.value == null);
+        for (int i = 0; i < 6; i++)
+            Assert.True(Absent(&info->exceptionType + i));
         Module1.GetLastExceptionInfo_ManagedToNative(null, thrown);
     }
 
@@ -111,11 +113,12 @@ public unsafe class NativeTests : NativeTest
     }
 
     [Fact]
-    public void DeleteFileRemovesAFileAndAnswersZeroForAMissingOne()
+    public void DeleteFileRemovesAFileAndAnswersZeroForOneMissingOrUndeletable()
     {
         string path = Path.GetTempFileName();
         Assert.Equal(1, Module1.DeleteFile(Chars(path)));
         Assert.False(File.Exists(path));
         Assert.Equal(0, Module1.DeleteFile(Chars(path)));
+        Assert.Equal(0, Module1.DeleteFile(Chars("/proc/self/status")));
     }
 }

@@ -565,15 +565,16 @@ internal partial class Module1
 		Module1.delete((void*)_Ptr);
 	}
 
-	// Frees the six strings of the last exception info and empties it.
+	// Frees the six strings of the last exception info and leaves each absent.
 	internal unsafe static void can([In] GetLastExceptionInfoInternal_t* info)
 	{
 		StringGeneralType_t* strings = (StringGeneralType_t*)info;
 		for (int i = 0; i < 6; i++)
 		{
 			Module1.delete(strings[i].value);
+			strings[i].value = null;
+			strings[i].present = 1;
 		}
-		*info = default(GetLastExceptionInfoInternal_t);
 	}
 
 	// Writes one item line to the log output: the label and value, indented by the tab count. An absent optional item is left out.
