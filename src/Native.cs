@@ -238,10 +238,10 @@ internal struct EmailDescriptionType_t { public int present; public boolType_t d
 internal struct FolderDescriptionType_t { public int present; public boolType_t distribution; public UString15Type_t distributionName; public boolType_t archive; }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 internal struct FaxParametersType_t { public int present; public String64Type_t phoneNumber; public FaxResolutionType_t resolution; public FaxCallDirectionType_t callDirection; public uintType_t dataTransmissionRate; public FaxCompressionType_t compression; }
-[StructLayout(LayoutKind.Sequential, Pack = 4)]
-internal struct PrintProcessType_t { public int present; public ProcessStatusType_t status; public PrintDescriptionType_t description; public PrintParametersType_t @params; public PrintCountersType_t counters; }
-[StructLayout(LayoutKind.Sequential, Pack = 4)]
-internal struct ScanProcessType_t { public int present; public ProcessStatusType_t status; public ScanDescriptionType_t description; public ScanParametersType_t @params; public ScanCountersType_t counters; }
+[StructLayout(LayoutKind.Explicit)]
+internal struct PrintProcessType_t { [FieldOffset(0)] public int present; [FieldOffset(8)] public ProcessStatusType_t status; [FieldOffset(1504)] public PrintDescriptionType_t description; [FieldOffset(2584)] public PrintParametersType_t @params; [FieldOffset(2588)] public PrintCountersType_t counters; }
+[StructLayout(LayoutKind.Explicit)]
+internal struct ScanProcessType_t { [FieldOffset(0)] public int present; [FieldOffset(8)] public ProcessStatusType_t status; [FieldOffset(1504)] public ScanDescriptionType_t description; [FieldOffset(1508)] public ScanParametersType_t @params; [FieldOffset(1656)] public ScanCountersType_t counters; }
 [StructLayout(LayoutKind.Explicit)]
 internal struct FaxProcessType_t { [FieldOffset(0)] public int present; [FieldOffset(8)] public ProcessStatusType_t status; [FieldOffset(1504)] public FaxDescriptionType_t description; [FieldOffset(2440)] public FaxParametersType_t @params; [FieldOffset(2612)] public FaxCountersType_t counters; }
 [StructLayout(LayoutKind.Explicit)]

@@ -83,6 +83,8 @@ public unsafe class LogTests : NativeTest
         Assert.Equal(Created, Module1.DateTimeType_NativeToManaged(&status->dateTimeAtCreation));
         PrintDescriptionType_t* print = &processes->print.description;
         Assert.Equal(("pc1", "editor", 1, 2, "PCL"), (new string(print->hostInfo.computerName.value), new string(print->hostInfo.applicationName.value), print->hostInfo.jobAccountingUserName.present, print->jobType.value, new string(print->pdl.value)));
+        Assert.Equal((8L, 1504L, 8L, 1504L), ((byte*)status - (byte*)&processes->print, (byte*)print - (byte*)&processes->print,
+            (byte*)&processes->scan.status - (byte*)&processes->scan, (byte*)&processes->scan.description - (byte*)&processes->scan));
         PrintMediaCountersType_t* media = processes->print.counters.element;
         Assert.Equal((2u, "plain", 3u, 4u, "A3"), (processes->print.counters.count, new string(media->mediaType.value), media->duplexCount.value, media->simplexCount.value, new string(media[1].mediaSize.value)));
         Assert.Equal(("600x600", 1, 0), (new string(processes->scan.@params.resolution.value), processes->scan.@params.color.value, processes->scan.description.present));

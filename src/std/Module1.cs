@@ -513,7 +513,7 @@ internal partial class Module1
 	internal unsafe static void WriteSessionIdItem(LogOutputControl_t* LogControl, uint OffsetTabCount, char* ItemLabel, SessionIDType_t* ItemValue, int ItemIsOptional)
 	{
 		char* sessionId;
-		if (ItemValue != null)
+		if (ItemValue != null && *(int*)ItemValue != 1)
 		{
 			sessionId = (char*)((IntPtr)((void*)ItemValue) + 4);
 		}
