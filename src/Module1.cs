@@ -118,7 +118,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes01(tree, next->_Right);
                 next = *(std.TreeNodeType01._Node**)next;
                 std.NodeLockCell01* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -128,7 +128,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell01(std.TreeAllocator01* allocator, std.TreeNodeType01._Node* _Ptr)
     {
         std.NodeLockCell01* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes02(std.TreeOwner02* tree, std.TreeNodeType02._Node* _Rootnode)
@@ -141,7 +141,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes02(tree, next->_Right);
                 next = *(std.TreeNodeType02._Node**)next;
                 std.NodeLockCell02* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -151,7 +151,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell02(std.TreeAllocator02* allocator, std.TreeNodeType02._Node* _Ptr)
     {
         std.NodeLockCell02* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes03(std.TreeOwner03* tree, std.TreeNodeType03._Node* _Rootnode)
@@ -164,7 +164,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes03(tree, next->_Right);
                 next = *(std.TreeNodeType03._Node**)next;
                 std.NodeLockCell03* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -174,7 +174,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell03(std.TreeAllocator03* allocator, std.TreeNodeType03._Node* _Ptr)
     {
         std.NodeLockCell03* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes04(std.TreeOwner04* tree, std.TreeNodeType04._Node* _Rootnode)
@@ -187,7 +187,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes04(tree, next->_Right);
                 next = *(std.TreeNodeType04._Node**)next;
                 std.NodeLockCell04* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -197,7 +197,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell04(std.TreeAllocator04* allocator, std.TreeNodeType04._Node* _Ptr)
     {
         std.NodeLockCell04* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes05(std.TreeOwner05* tree, std.TreeNodeType05._Node* _Rootnode)
@@ -210,7 +210,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes05(tree, next->_Right);
                 next = *(std.TreeNodeType05._Node**)next;
                 std.NodeLockCell05* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -220,7 +220,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell05(std.TreeAllocator05* allocator, std.TreeNodeType05._Node* _Ptr)
     {
         std.NodeLockCell05* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes06(std.TreeOwner06* tree, std.TreeNodeType06._Node* _Rootnode)
@@ -233,7 +233,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes06(tree, next->_Right);
                 next = *(std.TreeNodeType06._Node**)next;
                 std.NodeLockCell06* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -243,7 +243,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell06(std.TreeAllocator06* allocator, std.TreeNodeType06._Node* _Ptr)
     {
         std.NodeLockCell06* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes07(std.TreeOwner07* tree, std.TreeNodeType07._Node* _Rootnode)
@@ -256,7 +256,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes07(tree, next->_Right);
                 next = *(std.TreeNodeType07._Node**)next;
                 std.NodeLockCell07* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -266,7 +266,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell07(std.TreeAllocator07* allocator, std.TreeNodeType07._Node* _Ptr)
     {
         std.NodeLockCell07* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes08(std.TreeOwner08* tree, std.TreeNodeType08._Node* _Rootnode)
@@ -279,7 +279,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes08(tree, next->_Right);
                 next = *(std.TreeNodeType08._Node**)next;
                 std.NodeLockCell08* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -289,7 +289,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell08(std.TreeAllocator08* allocator, std.TreeNodeType08._Node* _Ptr)
     {
         std.NodeLockCell08* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes09(std.TreeOwner09* tree, std.TreeNodeType09._Node* _Rootnode)
@@ -302,7 +302,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes09(tree, next->_Right);
                 next = *(std.TreeNodeType09._Node**)next;
                 std.NodeLockCell09* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -312,7 +312,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell09(std.TreeAllocator09* allocator, std.TreeNodeType09._Node* _Ptr)
     {
         std.NodeLockCell09* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes10(std.TreeOwner10* tree, std.TreeNodeType10._Node* _Rootnode)
@@ -325,7 +325,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes10(tree, next->_Right);
                 next = *(std.TreeNodeType10._Node**)next;
                 std.NodeLockCell10* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -335,7 +335,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell10(std.TreeAllocator10* allocator, std.TreeNodeType10._Node* _Ptr)
     {
         std.NodeLockCell10* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes11(std.TreeOwner11* tree, std.TreeNodeType11._Node* _Rootnode)
@@ -348,7 +348,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes11(tree, next->_Right);
                 next = *(std.TreeNodeType11._Node**)next;
                 std.NodeLockCell11* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -358,7 +358,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell11(std.TreeAllocator11* allocator, std.TreeNodeType11._Node* _Ptr)
     {
         std.NodeLockCell11* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes12(std.TreeOwner12* tree, std.TreeNodeType12._Node* _Rootnode)
@@ -371,7 +371,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes12(tree, next->_Right);
                 next = *(std.TreeNodeType12._Node**)next;
                 std.NodeLockCell12* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -381,7 +381,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell12(std.TreeAllocator12* allocator, std.TreeNodeType12._Node* _Ptr)
     {
         std.NodeLockCell12* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes13(std.TreeOwner13* tree, std.TreeNodeType13._Node* _Rootnode)
@@ -394,7 +394,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes13(tree, next->_Right);
                 next = *(std.TreeNodeType13._Node**)next;
                 std.NodeLockCell13* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -404,7 +404,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell13(std.TreeAllocator13* allocator, std.TreeNodeType13._Node* _Ptr)
     {
         std.NodeLockCell13* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes14(std.TreeOwner14* tree, std.TreeNodeType14._Node* _Rootnode)
@@ -417,7 +417,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes14(tree, next->_Right);
                 next = *(std.TreeNodeType14._Node**)next;
                 std.NodeLockCell14* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -427,7 +427,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell14(std.TreeAllocator14* allocator, std.TreeNodeType14._Node* _Ptr)
     {
         std.NodeLockCell14* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes15(std.TreeOwner15* tree, std.TreeNodeType15._Node* _Rootnode)
@@ -440,7 +440,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes15(tree, next->_Right);
                 next = *(std.TreeNodeType15._Node**)next;
                 std.NodeLockCell15* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -450,7 +450,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell15(std.TreeAllocator15* allocator, std.TreeNodeType15._Node* _Ptr)
     {
         std.NodeLockCell15* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes16(std.TreeOwner16* tree, std.TreeNodeType16._Node* _Rootnode)
@@ -463,7 +463,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes16(tree, next->_Right);
                 next = *(std.TreeNodeType16._Node**)next;
                 std.NodeLockCell16* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -473,7 +473,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell16(std.TreeAllocator16* allocator, std.TreeNodeType16._Node* _Ptr)
     {
         std.NodeLockCell16* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes17(std.TreeOwner17* tree, std.TreeNodeType17._Node* _Rootnode)
@@ -486,7 +486,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes17(tree, next->_Right);
                 next = *(std.TreeNodeType17._Node**)next;
                 std.NodeLockCell17* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -496,7 +496,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell17(std.TreeAllocator17* allocator, std.TreeNodeType17._Node* _Ptr)
     {
         std.NodeLockCell17* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes18(std.TreeOwner18* tree, std.TreeNodeType18._Node* _Rootnode)
@@ -509,7 +509,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes18(tree, next->_Right);
                 next = *(std.TreeNodeType18._Node**)next;
                 std.NodeLockCell18* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -519,7 +519,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell18(std.TreeAllocator18* allocator, std.TreeNodeType18._Node* _Ptr)
     {
         std.NodeLockCell18* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes19(std.TreeOwner19* tree, std.TreeNodeType19._Node* _Rootnode)
@@ -532,7 +532,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes19(tree, next->_Right);
                 next = *(std.TreeNodeType19._Node**)next;
                 std.NodeLockCell19* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -542,7 +542,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell19(std.TreeAllocator19* allocator, std.TreeNodeType19._Node* _Ptr)
     {
         std.NodeLockCell19* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes20(std.TreeOwner20* tree, std.TreeNodeType20._Node* _Rootnode)
@@ -555,7 +555,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes20(tree, next->_Right);
                 next = *(std.TreeNodeType20._Node**)next;
                 std.NodeLockCell20* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -565,7 +565,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell20(std.TreeAllocator20* allocator, std.TreeNodeType20._Node* _Ptr)
     {
         std.NodeLockCell20* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes21(std.TreeOwner21* tree, std.TreeNodeType21._Node* _Rootnode)
@@ -578,7 +578,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes21(tree, next->_Right);
                 next = *(std.TreeNodeType21._Node**)next;
                 std.NodeLockCell21* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -588,7 +588,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell21(std.TreeAllocator21* allocator, std.TreeNodeType21._Node* _Ptr)
     {
         std.NodeLockCell21* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes22(std.TreeOwner22* tree, std.TreeNodeType22._Node* _Rootnode)
@@ -601,7 +601,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes22(tree, next->_Right);
                 next = *(std.TreeNodeType22._Node**)next;
                 std.NodeLockCell22* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -611,7 +611,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell22(std.TreeAllocator22* allocator, std.TreeNodeType22._Node* _Ptr)
     {
         std.NodeLockCell22* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes23(std.TreeOwner23* tree, std.TreeNodeType23._Node* _Rootnode)
@@ -624,7 +624,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes23(tree, next->_Right);
                 next = *(std.TreeNodeType23._Node**)next;
                 std.NodeLockCell23* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -634,7 +634,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell23(std.TreeAllocator23* allocator, std.TreeNodeType23._Node* _Ptr)
     {
         std.NodeLockCell23* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes24(std.TreeOwner24* tree, std.TreeNodeType24._Node* _Rootnode)
@@ -647,7 +647,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes24(tree, next->_Right);
                 next = *(std.TreeNodeType24._Node**)next;
                 std.NodeLockCell24* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -657,7 +657,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell24(std.TreeAllocator24* allocator, std.TreeNodeType24._Node* _Ptr)
     {
         std.NodeLockCell24* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes25(std.TreeOwner25* tree, std.TreeNodeType25._Node* _Rootnode)
@@ -670,7 +670,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes25(tree, next->_Right);
                 next = *(std.TreeNodeType25._Node**)next;
                 std.NodeLockCell25* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -680,7 +680,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell25(std.TreeAllocator25* allocator, std.TreeNodeType25._Node* _Ptr)
     {
         std.NodeLockCell25* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void DestroyTreeNodes26(std.TreeOwner26* tree, std.TreeNodeType26._Node* _Rootnode)
@@ -693,7 +693,7 @@ internal partial class Module1
                 Module1.DestroyTreeNodes26(tree, next->_Right);
                 next = *(std.TreeNodeType26._Node**)next;
                 std.NodeLockCell26* value = &_Rootnode->_Myval;
-                Module1.ckd((std.NodeLockBase*)value);
+                Module1.ReleaseNodeLock((std.NodeLockBase*)value);
                 Module1.delete((void*)_Rootnode);
                 _Rootnode = next;
             } while (next->_Isnil == 0);
@@ -703,7 +703,7 @@ internal partial class Module1
     internal static unsafe void ReleaseNodeCell26(std.TreeAllocator26* allocator, std.TreeNodeType26._Node* _Ptr)
     {
         std.NodeLockCell26* value = &_Ptr->_Myval;
-        Module1.ckd((std.NodeLockBase*)value);
+        Module1.ReleaseNodeLock((std.NodeLockBase*)value);
     }
 
     internal static unsafe void SwapBytes(sbyte* _Left, sbyte* _Right)
@@ -716,7 +716,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeHandleId(std.AllocatorIdNode* holder) => Module1.delete(*(void**)holder);
+    internal static unsafe void FreeHandleId(std.IdContainer* holder) => Module1.delete(*(void**)holder);
 
     internal static unsafe void FreeExtraNode(std.ExtraAllocator* allocator, std.ExtraNodeType._Node* _Ptr, uint count) => Module1.delete((void*)_Ptr);
 

@@ -94,16 +94,16 @@ public unsafe class NativeTests : NativeTest
         var holder = Zeroed<std.HandleHolder26>();
         holder->_Ptr = Module1.@new(32);
         Module1.FreeHandleValue26(holder);
-        var id = Zeroed<std.AllocatorIdNode>();
+        var id = Zeroed<std.IdContainer>();
         Assert.True(Module1.AllocateIdContainer(id, null) == id);
-        Assert.True(*(std.AllocatorIdNode**)id->_Myproxy == id);
+        Assert.True(*(std.IdContainer**)id->_Myproxy == id);
         Module1.FreeHandleId(id);
-        var container = Zeroed<std.JuContainer>();
-        Assert.True(Module1.AllocateJuContainer(container, null) == container);
-        Assert.True((std.JuContainer*)container->_Myproxy->_Mycont == container);
-        Module1.FreeJuContainer(container);
+        var container = Zeroed<std.AuxContainer>();
+        Assert.True(Module1.AllocateAuxContainer(container, null) == container);
+        Assert.True((std.AuxContainer*)container->_Myproxy->_Mycont == container);
+        Module1.FreeAuxContainer(container);
         Module1.FreeExtraNode(null, (std.ExtraNodeType._Node*)Module1.@new(8), 1);
-        Module1.FreeJvNode(null, (std.jv._Node*)Module1.@new(8), 1);
+        Module1.FreeContainerNode(null, (std.ContainerNodeType._Node*)Module1.@new(8), 1);
 
         sbyte* bytes = stackalloc sbyte[2] { 1, 2 };
         Module1.SwapBytes(bytes, bytes + 1);

@@ -231,7 +231,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseLastExceptionInfoInternal([In] GetLastExceptionInfoInternal_t* info)
 	{
-		Module1.can(info);
+		Module1.ClearLastExceptionInfo(info);
 	}
 
 	internal unsafe static void GetLastExceptionInfo_ManagedToNative([In] GlobalInternalData_t* GlobalInternalData, Exception e)
@@ -241,7 +241,7 @@ internal partial class Module1
 			return;
 		}
 		GetLastExceptionInfo_t* ptr = (GetLastExceptionInfo_t*)((IntPtr)((void*)GlobalInternalData) + 110600);
-		Module1.can((GetLastExceptionInfoInternal_t*)ptr);
+		Module1.ClearLastExceptionInfo((GetLastExceptionInfoInternal_t*)ptr);
 		GetLastExceptionInfo_t* ptr2 = ptr;
 		if (e == null)
 		{
@@ -266,7 +266,7 @@ internal partial class Module1
 		Module1.StringGeneralType_ManagedToNative(stackTrace2, &ptr2->innerStackTrace);
 	}
 
-	internal unsafe static AllocatorIdNode* AllocateIdContainer([In] AllocatorIdNode* container, [In] AllocatorBase* _Al)
+	internal unsafe static IdContainer* AllocateIdContainer([In] IdContainer* container, [In] AllocatorBase* _Al)
 	{
 		void* ptr = Module1.@new((uint)sizeof(void*));
 		_Aux_cont* ptr2 = (_Aux_cont*)ptr;
@@ -276,7 +276,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				*(AllocatorIdNode**)ptr = container;
+				*(IdContainer**)ptr = container;
 				result = (_Aux_cont*)ptr;
 				constructed = true;
 			}
@@ -467,7 +467,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseLogOutputControl([In] LogOutputControl_t* logControl)
 	{
-		Module1.cat(logControl);
+		Module1.FreeLogOutput(logControl);
 	}
 
 	internal unsafe static void WriteUString32Item(LogOutputControl_t* LogControl, uint OffsetTabCount, char* ItemLabel, UString32Type_t* ItemValue, int ItemIsOptional)
@@ -477,7 +477,7 @@ internal partial class Module1
 		{
 			ptr = (char*)((IntPtr)((void*)ItemValue) + 4);
 		}
-		Module1.cbh(LogControl, OffsetTabCount, ItemLabel, ptr, ItemIsOptional);
+		Module1.WriteLogItem(LogControl, OffsetTabCount, ItemLabel, ptr, ItemIsOptional);
 	}
 
 	internal unsafe static void WriteStringGeneralItem(LogOutputControl_t* LogControl, uint OffsetTabCount, char* ItemLabel, StringGeneralType_t* ItemValue, int ItemIsOptional)
@@ -487,7 +487,7 @@ internal partial class Module1
 		{
 			lpSource = *(char**)((IntPtr)((void*)ItemValue) + 4);
 		}
-		Module1.cbh(LogControl, OffsetTabCount, ItemLabel, lpSource, ItemIsOptional);
+		Module1.WriteLogItem(LogControl, OffsetTabCount, ItemLabel, lpSource, ItemIsOptional);
 	}
 
 	internal unsafe static void WriteString64Item(LogOutputControl_t* LogControl, uint OffsetTabCount, char* ItemLabel, String64Type_t* ItemValue, int ItemIsOptional)
@@ -497,7 +497,7 @@ internal partial class Module1
 		{
 			ptr = (char*)((IntPtr)((void*)ItemValue) + 4);
 		}
-		Module1.cbh(LogControl, OffsetTabCount, ItemLabel, ptr, ItemIsOptional);
+		Module1.WriteLogItem(LogControl, OffsetTabCount, ItemLabel, ptr, ItemIsOptional);
 	}
 
 	internal unsafe static void WriteUString64Item(LogOutputControl_t* LogControl, uint OffsetTabCount, char* ItemLabel, UString64Type_t* ItemValue, int ItemIsOptional)
@@ -507,7 +507,7 @@ internal partial class Module1
 		{
 			ptr = (char*)((IntPtr)((void*)ItemValue) + 4);
 		}
-		Module1.cbh(LogControl, OffsetTabCount, ItemLabel, ptr, ItemIsOptional);
+		Module1.WriteLogItem(LogControl, OffsetTabCount, ItemLabel, ptr, ItemIsOptional);
 	}
 
 	internal unsafe static void WriteSessionIdItem(LogOutputControl_t* LogControl, uint OffsetTabCount, char* ItemLabel, SessionIDType_t* ItemValue, int ItemIsOptional)
@@ -521,15 +521,15 @@ internal partial class Module1
 		{
 			sessionId = null;
 		}
-		Module1.cbh(LogControl, OffsetTabCount, ItemLabel, sessionId, ItemIsOptional);
+		Module1.WriteLogItem(LogControl, OffsetTabCount, ItemLabel, sessionId, ItemIsOptional);
 	}
 
-	internal unsafe static void FreeJuContainer([In] JuContainer* container)
+	internal unsafe static void FreeAuxContainer([In] AuxContainer* container)
 	{
 		Module1.delete(*(void**)container);
 	}
 
-	internal unsafe static JuContainer* AllocateJuContainer([In] JuContainer* container, [In] AllocatorAdapter* _Al)
+	internal unsafe static AuxContainer* AllocateAuxContainer([In] AuxContainer* container, [In] AllocatorAdapter* _Al)
 	{
 		void* ptr = Module1.@new((uint)sizeof(void*));
 		_Aux_cont* ptr2 = (_Aux_cont*)ptr;
@@ -539,7 +539,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				*(JuContainer**)ptr = container;
+				*(AuxContainer**)ptr = container;
 				result = (_Aux_cont*)ptr;
 				constructed = true;
 			}
@@ -560,13 +560,13 @@ internal partial class Module1
 		return container;
 	}
 
-	internal unsafe static void FreeJvNode([In] JwContainer* container, [In] jv._Node* _Ptr, [In] uint count)
+	internal unsafe static void FreeContainerNode([In] NodeContainer* container, [In] ContainerNodeType._Node* _Ptr, [In] uint count)
 	{
 		Module1.delete((void*)_Ptr);
 	}
 
 	// Frees the six strings of the last exception info and leaves each absent.
-	internal unsafe static void can([In] GetLastExceptionInfoInternal_t* info)
+	internal unsafe static void ClearLastExceptionInfo([In] GetLastExceptionInfoInternal_t* info)
 	{
 		StringGeneralType_t* strings = (StringGeneralType_t*)info;
 		for (int i = 0; i < 6; i++)
@@ -578,7 +578,7 @@ internal partial class Module1
 	}
 
 	// Writes one item line to the log output: the label and value, indented by the tab count. An absent optional item is left out.
-	internal unsafe static void cbh(LogOutputControl_t* LogControl, uint OffsetTabCount, char* ItemLabel, char* ItemValue, int ItemIsOptional)
+	internal unsafe static void WriteLogItem(LogOutputControl_t* LogControl, uint OffsetTabCount, char* ItemLabel, char* ItemValue, int ItemIsOptional)
 	{
 		if (LogControl == null || (ItemValue == null && ItemIsOptional != 0))
 		{
@@ -591,14 +591,14 @@ internal partial class Module1
 	}
 
 	// Releases the log output.
-	internal unsafe static void cat([In] LogOutputControl_t* logControl)
+	internal unsafe static void FreeLogOutput([In] LogOutputControl_t* logControl)
 	{
 		Module1.delete(logControl->text);
 		logControl->text = null;
 	}
 
 	// Releases a tree node's cell: frees the block that its NodeLockBase holds.
-	internal unsafe static void ckd([In] NodeLockBase* cell)
+	internal unsafe static void ReleaseNodeLock([In] NodeLockBase* cell)
 	{
 		Module1.delete(cell->_Ptr);
 		cell->_Ptr = null;

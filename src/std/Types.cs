@@ -6,13 +6,13 @@ using System.Runtime.InteropServices;
 namespace std
 {
     internal unsafe struct NodeLockBase { public void* _Ptr; }
-    internal unsafe struct AllocatorIdNode { public void* _Myproxy; }
-    internal unsafe struct JuContainer { public _Aux_cont* _Myproxy; }
+    internal unsafe struct IdContainer { public void* _Myproxy; }
+    internal unsafe struct AuxContainer { public _Aux_cont* _Myproxy; }
     internal unsafe struct _Aux_cont { public void* _Mycont; }
     internal struct ExtraAllocator { }
     internal struct ExtraNodeType { internal struct _Node { } }
-    internal struct JwContainer { }
-    internal struct jv { internal struct _Node { } }
+    internal struct NodeContainer { }
+    internal struct ContainerNodeType { internal struct _Node { } }
 
     [StructLayout(LayoutKind.Sequential, Size = 32)]
     internal struct NodeLockCell01 { public NodeLockBase _Base; }
