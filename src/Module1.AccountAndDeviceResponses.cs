@@ -1,36 +1,7 @@
 using System;
-using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Security;
-using Microsoft.VisualC;
 using SxpSoap.sxp;
 using std;
-
-namespace std
-{
-	[NativeCppClass]
-	[DebugInfoInPDB]
-	[MiscellaneousBits(64)]
-	internal struct AllocatorBase
-	{
-		[SpecialName]
-		public unsafe static void CopyFrom([In] AllocatorBase* target, [In] AllocatorBase* source)
-		{
-		}
-	}
-
-	[MiscellaneousBits(64)]
-	[DebugInfoInPDB]
-	[NativeCppClass]
-	internal struct AllocatorAdapter
-	{
-		[SpecialName]
-		public unsafe static void CopyFrom([In] AllocatorAdapter* target, [In] AllocatorAdapter* source)
-		{
-		}
-	}
-}
 
 internal partial class Module1
 {

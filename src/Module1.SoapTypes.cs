@@ -1,7 +1,5 @@
   using System;
   using SxpSoap.sxp;
-      using System.Xml.Serialization;
-  using System;
   using System.Collections;
           
           internal partial class Module1
