@@ -3,7 +3,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using SxpSoap.sxp;
 
-// Does the native caller's part for job 1: hands in a zeroed GlobalInternalData_t, has getUserInfoListResponse
+// Does the native caller's part for the user responses: hands in a zeroed GlobalInternalData_t, has getUserInfoListResponse
 // written into it, and reads the slot back through the native struct.
 internal static unsafe class Program
 {

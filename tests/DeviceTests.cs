@@ -2,7 +2,7 @@ using System;
 using SxpSoap.sxp;
 using Xunit;
 
-// Jobs 6 and 7: device status and device information.
+// Device status and device information.
 public unsafe class DeviceTests : NativeTest
 {
     [Fact]

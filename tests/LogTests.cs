@@ -2,7 +2,7 @@ using System;
 using SxpSoap.sxp;
 using Xunit;
 
-// Jobs 8 to 10: device, access and workflow logs, and the notification subscription.
+// Device, access and workflow logs, and the notification subscription.
 public unsafe class LogTests : NativeTest
 {
     private static readonly DateTime Created = new DateTime(2026, 5, 1, 8, 0, 0), Completed = new DateTime(2026, 5, 1, 8, 2, 30, 500);

@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using Xunit;
 
-// Jobs 14 to 17: last exception info, log output, native container cleanup and file removal.
+// Last exception info, log output, native container cleanup and file removal.
 public unsafe class NativeTests : NativeTest
 {
     private static string Text(StringGeneralType_t* value) => Module1.StringGeneralType_NativeToManaged(value);

@@ -2,7 +2,7 @@ using System;
 using SxpSoap.sxp;
 using Xunit;
 
-// Jobs 11 and 12: requests read from native structs, and the native string and scalar readers.
+// Requests read from native structs, and the native string and scalar readers.
 public unsafe class RequestTests : NativeTest
 {
     [Fact]

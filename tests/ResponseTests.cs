@@ -1,7 +1,7 @@
 using SxpSoap.sxp;
 using Xunit;
 
-// Jobs 1 to 5 and 13: responses written into their slots of GlobalInternalData_t, and slot release.
+// Responses written into their slots of GlobalInternalData_t, and slot release.
 public unsafe class ResponseTests : NativeTest
 {
     private static UserIDType User(string name, UserType type) => new UserIDType { userName = name, userType = type };
