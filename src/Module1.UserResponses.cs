@@ -186,22 +186,19 @@ internal partial class Module1
 		{
 			return null;
 		}
-		if (((Native != null) ? (*(int*)Native) : 0) == 1)
+		if (*(int*)Native == 1)
 		{
 			return null;
 		}
 		sxp.AccountIDType accountIDType = new sxp.AccountIDType();
 		accountIDType.accountName = UString32Type_NativeToManaged((UString32Type_t*)((nint)Native + 4));
-		UserType_t* intPtr = (UserType_t*)((nint)Native + 76);
-		sxp.UserType? userType = UserType_NativeToManaged(intPtr);
+		sxp.UserType? userType = UserType_NativeToManaged((UserType_t*)((nint)Native + 76));
 		if (userType.HasValue)
 		{
-			sxp.UserType value = userType.Value;
-			accountIDType.userType = (sxp.UserType?)value;
+			accountIDType.userType = userType;
 			accountIDType.userTypeSpecified = true;
 		}
-		AccountType_t* intPtr2 = (AccountType_t*)((nint)Native + 84);
-		sxp.AccountType? accountType = AccountType_NativeToManaged(intPtr2);
+		sxp.AccountType? accountType = AccountType_NativeToManaged((AccountType_t*)((nint)Native + 84));
 		if (accountType.HasValue)
 		{
 			accountIDType.accountType = accountType.Value;
@@ -428,18 +425,16 @@ internal partial class Module1
 		{
 			return null;
 		}
-		if (((Native != null) ? (*(int*)Native) : 0) == 1)
+		if (*(int*)Native == 1)
 		{
 			return null;
 		}
 		sxp.UserInfoFiltersType userInfoFiltersType = new sxp.UserInfoFiltersType();
 		userInfoFiltersType.userName = UString32Type_NativeToManaged((UString32Type_t*)((nint)Native + 4));
-		UserType_t* intPtr = (UserType_t*)((nint)Native + 76);
-		sxp.UserType? userType = UserType_NativeToManaged(intPtr);
+		sxp.UserType? userType = UserType_NativeToManaged((UserType_t*)((nint)Native + 76));
 		if (userType.HasValue)
 		{
-			sxp.UserType value = userType.Value;
-			userInfoFiltersType.userType = (sxp.UserType?)value;
+			userInfoFiltersType.userType = userType;
 			userInfoFiltersType.userTypeSpecified = true;
 		}
 		userInfoFiltersType.personalInfo = PersonalInfoType_NativeToManaged((PersonalInfoType_t*)((nint)Native + 84));
@@ -448,9 +443,9 @@ internal partial class Module1
 		return userInfoFiltersType;
 	}
 
-	internal unsafe static void InitializeResponseInternal(deleteAllLocalUserResponseInternal_t* A_0)
+	internal unsafe static void InitializeResponseInternal(deleteAllLocalUserResponseInternal_t* response)
 	{
-		ConstructResponseInternal(A_0);
+		ConstructResponseInternal(response);
 	}
 
 	internal unsafe static deleteAllLocalUserResponse_t* deleteAllLocalUserResponse_ManagedToNative(GlobalInternalData_t* GlobalInternalData, sxp.deleteAllLocalUserResponse Response)
@@ -459,9 +454,8 @@ internal partial class Module1
 		{
 			return null;
 		}
-		GlobalInternalData_t* intPtr = (GlobalInternalData_t*)((nint)GlobalInternalData + 3024);
-		ConstructResponseInternal((deleteAllLocalUserResponseInternal_t*)intPtr);
-		deleteAllLocalUserResponse_t* ptr = (deleteAllLocalUserResponse_t*)intPtr;
+		deleteAllLocalUserResponse_t* ptr = (deleteAllLocalUserResponse_t*)((nint)GlobalInternalData + 3024);
+		ConstructResponseInternal((deleteAllLocalUserResponseInternal_t*)ptr);
 		if (Response == null)
 		{
 			return ptr;
@@ -473,9 +467,9 @@ internal partial class Module1
 		return ptr;
 	}
 
-	internal unsafe static void InitializeResponseInternal(deleteAllExternalUserInfoResponseInternal_t* A_0)
+	internal unsafe static void InitializeResponseInternal(deleteAllExternalUserInfoResponseInternal_t* response)
 	{
-		ConstructResponseInternal(A_0);
+		ConstructResponseInternal(response);
 	}
 
 	internal unsafe static deleteAllExternalUserInfoResponse_t* deleteAllExternalUserInfoResponse_ManagedToNative(GlobalInternalData_t* GlobalInternalData, sxp.deleteAllExternalUserInfoResponse Response)
@@ -484,9 +478,8 @@ internal partial class Module1
 		{
 			return null;
 		}
-		GlobalInternalData_t* intPtr = (GlobalInternalData_t*)((nint)GlobalInternalData + 3108);
-		ConstructResponseInternal((deleteAllExternalUserInfoResponseInternal_t*)intPtr);
-		deleteAllExternalUserInfoResponse_t* ptr = (deleteAllExternalUserInfoResponse_t*)intPtr;
+		deleteAllExternalUserInfoResponse_t* ptr = (deleteAllExternalUserInfoResponse_t*)((nint)GlobalInternalData + 3108);
+		ConstructResponseInternal((deleteAllExternalUserInfoResponseInternal_t*)ptr);
 		if (Response == null)
 		{
 			return ptr;
@@ -498,9 +491,9 @@ internal partial class Module1
 		return ptr;
 	}
 
-	internal unsafe static void InitializeResponseInternal(getUserIDListResponseInternal_t* A_0)
+	internal unsafe static void InitializeResponseInternal(getUserIDListResponseInternal_t* response)
 	{
-		ConstructResponseInternal(A_0);
+		ConstructResponseInternal(response);
 	}
 
 	internal unsafe static getUserIDListResponse_t* getUserIDListResponse_ManagedToNative(GlobalInternalData_t* GlobalInternalData, sxp.getUserIDListResponse Response)
@@ -509,9 +502,8 @@ internal partial class Module1
 		{
 			return null;
 		}
-		GlobalInternalData_t* intPtr = (GlobalInternalData_t*)((nint)GlobalInternalData + 3108 + sizeof(deleteAllExternalUserInfoResponse_t));
-		ConstructResponseInternal((getUserIDListResponseInternal_t*)intPtr);
-		getUserIDListResponse_t* ptr = (getUserIDListResponse_t*)intPtr;
+		getUserIDListResponse_t* ptr = (getUserIDListResponse_t*)((nint)GlobalInternalData + 3108 + sizeof(deleteAllExternalUserInfoResponse_t));
+		ConstructResponseInternal((getUserIDListResponseInternal_t*)ptr);
 		if (Response == null)
 		{
 			return ptr;
@@ -523,9 +515,9 @@ internal partial class Module1
 		return ptr;
 	}
 
-	internal unsafe static void InitializeResponseInternal(getUserInfoListResponseInternal_t* A_0)
+	internal unsafe static void InitializeResponseInternal(getUserInfoListResponseInternal_t* response)
 	{
-		ConstructResponseInternal(A_0);
+		ConstructResponseInternal(response);
 	}
 
 	internal unsafe static getUserInfoListResponse_t* getUserInfoListResponse_ManagedToNative(GlobalInternalData_t* GlobalInternalData, sxp.getUserInfoListResponse Response)
@@ -534,9 +526,8 @@ internal partial class Module1
 		{
 			return null;
 		}
-		GlobalInternalData_t* intPtr = (GlobalInternalData_t*)((nint)GlobalInternalData + 11500);
-		ConstructResponseInternal((getUserInfoListResponseInternal_t*)intPtr);
-		getUserInfoListResponse_t* ptr = (getUserInfoListResponse_t*)intPtr;
+		getUserInfoListResponse_t* ptr = (getUserInfoListResponse_t*)((nint)GlobalInternalData + 11500);
+		ConstructResponseInternal((getUserInfoListResponseInternal_t*)ptr);
 		if (Response == null)
 		{
 			return ptr;
@@ -548,9 +539,9 @@ internal partial class Module1
 		return ptr;
 	}
 
-	internal unsafe static void InitializeResponseInternal(deleteAllGroupResponseInternal_t* A_0)
+	internal unsafe static void InitializeResponseInternal(deleteAllGroupResponseInternal_t* response)
 	{
-		ConstructResponseInternal(A_0);
+		ConstructResponseInternal(response);
 	}
 
 	internal unsafe static deleteAllGroupResponse_t* deleteAllGroupResponse_ManagedToNative(GlobalInternalData_t* GlobalInternalData, sxp.deleteAllGroupResponse Response)
@@ -559,9 +550,8 @@ internal partial class Module1
 		{
 			return null;
 		}
-		GlobalInternalData_t* intPtr = (GlobalInternalData_t*)((nint)GlobalInternalData + 11584);
-		ConstructResponseInternal((deleteAllGroupResponseInternal_t*)intPtr);
-		deleteAllGroupResponse_t* ptr = (deleteAllGroupResponse_t*)intPtr;
+		deleteAllGroupResponse_t* ptr = (deleteAllGroupResponse_t*)((nint)GlobalInternalData + 11584);
+		ConstructResponseInternal((deleteAllGroupResponseInternal_t*)ptr);
 		if (Response == null)
 		{
 			return ptr;
@@ -573,9 +563,9 @@ internal partial class Module1
 		return ptr;
 	}
 
-	internal unsafe static void InitializeResponseInternal(getGroupInfoListResponseInternal_t* A_0)
+	internal unsafe static void InitializeResponseInternal(getGroupInfoListResponseInternal_t* response)
 	{
-		ConstructResponseInternal(A_0);
+		ConstructResponseInternal(response);
 	}
 
 	internal unsafe static getGroupInfoListResponse_t* getGroupInfoListResponse_ManagedToNative(GlobalInternalData_t* GlobalInternalData, sxp.getGroupInfoListResponse Response)
@@ -584,9 +574,8 @@ internal partial class Module1
 		{
 			return null;
 		}
-		GlobalInternalData_t* intPtr = (GlobalInternalData_t*)((nint)GlobalInternalData + 83888);
-		ConstructResponseInternal((getGroupInfoListResponseInternal_t*)intPtr);
-		getGroupInfoListResponse_t* ptr = (getGroupInfoListResponse_t*)intPtr;
+		getGroupInfoListResponse_t* ptr = (getGroupInfoListResponse_t*)((nint)GlobalInternalData + 83888);
+		ConstructResponseInternal((getGroupInfoListResponseInternal_t*)ptr);
 		if (Response == null)
 		{
 			return ptr;
@@ -604,9 +593,8 @@ internal partial class Module1
 		{
 			return null;
 		}
-		GlobalInternalData_t* intPtr = (GlobalInternalData_t*)((nint)GlobalInternalData + 84020);
-		ConstructResponseInternal((getLdapInternalAttrMapResponseInternal_t*)intPtr);
-		getLdapInternalAttrMapResponse_t* ptr = (getLdapInternalAttrMapResponse_t*)intPtr;
+		getLdapInternalAttrMapResponse_t* ptr = (getLdapInternalAttrMapResponse_t*)((nint)GlobalInternalData + 84020);
+		ConstructResponseInternal((getLdapInternalAttrMapResponseInternal_t*)ptr);
 		if (Response == null)
 		{
 			return ptr;
@@ -617,9 +605,9 @@ internal partial class Module1
 		return ptr;
 	}
 
-	internal unsafe static void InitializeResponseInternal(deleteAllRoleResponseInternal_t* A_0)
+	internal unsafe static void InitializeResponseInternal(deleteAllRoleResponseInternal_t* response)
 	{
-		ConstructResponseInternal(A_0);
+		ConstructResponseInternal(response);
 	}
 
 	internal unsafe static deleteAllRoleResponse_t* deleteAllRoleResponse_ManagedToNative(GlobalInternalData_t* GlobalInternalData, sxp.deleteAllRoleResponse Response)
@@ -628,9 +616,8 @@ internal partial class Module1
 		{
 			return null;
 		}
-		GlobalInternalData_t* intPtr = (GlobalInternalData_t*)((nint)GlobalInternalData + 84088);
-		ConstructResponseInternal((deleteAllRoleResponseInternal_t*)intPtr);
-		deleteAllRoleResponse_t* ptr = (deleteAllRoleResponse_t*)intPtr;
+		deleteAllRoleResponse_t* ptr = (deleteAllRoleResponse_t*)((nint)GlobalInternalData + 84088);
+		ConstructResponseInternal((deleteAllRoleResponseInternal_t*)ptr);
 		if (Response == null)
 		{
 			return ptr;
@@ -642,9 +629,9 @@ internal partial class Module1
 		return ptr;
 	}
 
-	internal unsafe static void InitializeResponseInternal(getRoleInfoListResponseInternal_t* A_0)
+	internal unsafe static void InitializeResponseInternal(getRoleInfoListResponseInternal_t* response)
 	{
-		ConstructResponseInternal(A_0);
+		ConstructResponseInternal(response);
 	}
 
 	internal unsafe static getRoleInfoListResponse_t* getRoleInfoListResponse_ManagedToNative(GlobalInternalData_t* GlobalInternalData, sxp.getRoleInfoListResponse Response)
@@ -653,9 +640,8 @@ internal partial class Module1
 		{
 			return null;
 		}
-		GlobalInternalData_t* intPtr = (GlobalInternalData_t*)((nint)GlobalInternalData + 91628);
-		ConstructResponseInternal((getRoleInfoListResponseInternal_t*)intPtr);
-		getRoleInfoListResponse_t* ptr = (getRoleInfoListResponse_t*)intPtr;
+		getRoleInfoListResponse_t* ptr = (getRoleInfoListResponse_t*)((nint)GlobalInternalData + 91628);
+		ConstructResponseInternal((getRoleInfoListResponseInternal_t*)ptr);
 		if (Response == null)
 		{
 			return ptr;
@@ -667,9 +653,9 @@ internal partial class Module1
 		return ptr;
 	}
 
-	internal unsafe static void InitializeResponseInternal(getPermissionDefinitionListResponseInternal_t* A_0)
+	internal unsafe static void InitializeResponseInternal(getPermissionDefinitionListResponseInternal_t* response)
 	{
-		ConstructResponseInternal(A_0);
+		ConstructResponseInternal(response);
 	}
 
 	internal unsafe static getPermissionDefinitionListResponse_t* getPermissionDefinitionListResponse_ManagedToNative(GlobalInternalData_t* GlobalInternalData, sxp.getPermissionDefinitionListResponse Response)
@@ -678,9 +664,8 @@ internal partial class Module1
 		{
 			return null;
 		}
-		GlobalInternalData_t* intPtr = (GlobalInternalData_t*)((nint)GlobalInternalData + 91628 + sizeof(getRoleInfoListResponse_t));
-		ConstructResponseInternal((getPermissionDefinitionListResponseInternal_t*)intPtr);
-		getPermissionDefinitionListResponse_t* ptr = (getPermissionDefinitionListResponse_t*)intPtr;
+		getPermissionDefinitionListResponse_t* ptr = (getPermissionDefinitionListResponse_t*)((nint)GlobalInternalData + 91628 + sizeof(getRoleInfoListResponse_t));
+		ConstructResponseInternal((getPermissionDefinitionListResponseInternal_t*)ptr);
 		if (Response == null)
 		{
 			return ptr;
@@ -692,9 +677,9 @@ internal partial class Module1
 		return ptr;
 	}
 
-	internal unsafe static void InitializeResponseInternal(getLdapRoleMappingListResponseInternal_t* A_0)
+	internal unsafe static void InitializeResponseInternal(getLdapRoleMappingListResponseInternal_t* response)
 	{
-		ConstructResponseInternal(A_0);
+		ConstructResponseInternal(response);
 	}
 
 	internal unsafe static getLdapRoleMappingListResponse_t* getLdapRoleMappingListResponse_ManagedToNative(GlobalInternalData_t* GlobalInternalData, sxp.getLdapRoleMappingListResponse Response)
@@ -703,9 +688,8 @@ internal partial class Module1
 		{
 			return null;
 		}
-		GlobalInternalData_t* intPtr = (GlobalInternalData_t*)((nint)GlobalInternalData + 91832);
-		ConstructResponseInternal((getLdapRoleMappingListResponseInternal_t*)intPtr);
-		getLdapRoleMappingListResponse_t* ptr = (getLdapRoleMappingListResponse_t*)intPtr;
+		getLdapRoleMappingListResponse_t* ptr = (getLdapRoleMappingListResponse_t*)((nint)GlobalInternalData + 91832);
+		ConstructResponseInternal((getLdapRoleMappingListResponseInternal_t*)ptr);
 		if (Response == null)
 		{
 			return ptr;
@@ -717,9 +701,9 @@ internal partial class Module1
 		return ptr;
 	}
 
-	internal unsafe static void InitializeResponseInternal(deleteAllSharedAccountResponseInternal_t* A_0)
+	internal unsafe static void InitializeResponseInternal(deleteAllSharedAccountResponseInternal_t* response)
 	{
-		ConstructResponseInternal(A_0);
+		ConstructResponseInternal(response);
 	}
 
 	internal unsafe static deleteAllSharedAccountResponse_t* deleteAllSharedAccountResponse_ManagedToNative(GlobalInternalData_t* GlobalInternalData, sxp.deleteAllSharedAccountResponse Response)
@@ -728,9 +712,8 @@ internal partial class Module1
 		{
 			return null;
 		}
-		GlobalInternalData_t* intPtr = (GlobalInternalData_t*)((nint)GlobalInternalData + 91916);
-		ConstructResponseInternal((deleteAllSharedAccountResponseInternal_t*)intPtr);
-		deleteAllSharedAccountResponse_t* ptr = (deleteAllSharedAccountResponse_t*)intPtr;
+		deleteAllSharedAccountResponse_t* ptr = (deleteAllSharedAccountResponse_t*)((nint)GlobalInternalData + 91916);
+		ConstructResponseInternal((deleteAllSharedAccountResponseInternal_t*)ptr);
 		if (Response == null)
 		{
 			return ptr;
@@ -742,9 +725,9 @@ internal partial class Module1
 		return ptr;
 	}
 
-	internal unsafe static void InitializeResponseInternal(getSharedAccountListResponseInternal_t* A_0)
+	internal unsafe static void InitializeResponseInternal(getSharedAccountListResponseInternal_t* response)
 	{
-		ConstructResponseInternal(A_0);
+		ConstructResponseInternal(response);
 	}
 
 	internal unsafe static getSharedAccountListResponse_t* getSharedAccountListResponse_ManagedToNative(GlobalInternalData_t* GlobalInternalData, sxp.getSharedAccountListResponse Response)
@@ -753,9 +736,8 @@ internal partial class Module1
 		{
 			return null;
 		}
-		GlobalInternalData_t* intPtr = (GlobalInternalData_t*)((nint)GlobalInternalData + 99172);
-		ConstructResponseInternal((getSharedAccountListResponseInternal_t*)intPtr);
-		getSharedAccountListResponse_t* ptr = (getSharedAccountListResponse_t*)intPtr;
+		getSharedAccountListResponse_t* ptr = (getSharedAccountListResponse_t*)((nint)GlobalInternalData + 99172);
+		ConstructResponseInternal((getSharedAccountListResponseInternal_t*)ptr);
 		if (Response == null)
 		{
 			return ptr;
