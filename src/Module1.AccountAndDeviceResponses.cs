@@ -11,17 +11,16 @@ internal partial class Module1
 		{
 			return null;
 		}
-		getAccountInfoResponse_t* result = (getAccountInfoResponse_t*)((IntPtr)((void*)GlobalInternalData) + 106440);
+		getAccountInfoResponse_t* result = (getAccountInfoResponse_t*)((byte*)GlobalInternalData + 106440);
 		Module1.ConstructResponseInternal((getAccountInfoResponseInternal_t*)result);
-		getAccountInfoResponse_t* result2 = result;
 		if (Response == null)
 		{
-			return result2;
+			return result;
 		}
-		*((int*)result2) = (Response.result ? 1 : 0);
-		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((IntPtr)((void*)result2) + 4));
-		Module1.AccountInfoType_ManagedToNative(Response.accountInfo, (AccountInfoType_t*)((IntPtr)((void*)result2) + 12));
-		return result2;
+		*(int*)result = (Response.result ? 1 : 0);
+		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((byte*)result + 4));
+		Module1.AccountInfoType_ManagedToNative(Response.accountInfo, (AccountInfoType_t*)((byte*)result + 12));
+		return result;
 	}
 
 	internal unsafe static getPrintChargingRuleResponse_t* getPrintChargingRuleResponse_ManagedToNative([In] GlobalInternalData_t* GlobalInternalData, [In] getPrintChargingRuleResponse Response)
@@ -30,17 +29,16 @@ internal partial class Module1
 		{
 			return null;
 		}
-		getPrintChargingRuleResponse_t* result = (getPrintChargingRuleResponse_t*)((IntPtr)((void*)GlobalInternalData) + 106492);
+		getPrintChargingRuleResponse_t* result = (getPrintChargingRuleResponse_t*)((byte*)GlobalInternalData + 106492);
 		Module1.ConstructResponseInternal((getPrintChargingRuleResponseInternal_t*)result);
-		getPrintChargingRuleResponse_t* result2 = result;
 		if (Response == null)
 		{
-			return result2;
+			return result;
 		}
-		*((int*)result2) = (Response.result ? 1 : 0);
-		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((IntPtr)((void*)result2) + 4));
-		Module1.PrintCostsTableType_ManagedToNative(Response.rule, (PrintCostsTableType_t*)((IntPtr)((void*)result2) + 12));
-		return result2;
+		*(int*)result = (Response.result ? 1 : 0);
+		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((byte*)result + 4));
+		Module1.PrintCostsTableType_ManagedToNative(Response.rule, (PrintCostsTableType_t*)((byte*)result + 12));
+		return result;
 	}
 
 	internal unsafe static getQuotaControlSettingsResponse_t* getQuotaControlSettingsResponse_ManagedToNative([In] GlobalInternalData_t* GlobalInternalData, [In] getQuotaControlSettingsResponse Response)
@@ -49,17 +47,16 @@ internal partial class Module1
 		{
 			return null;
 		}
-		getQuotaControlSettingsResponse_t* result = (getQuotaControlSettingsResponse_t*)((IntPtr)((void*)GlobalInternalData) + 106612);
+		getQuotaControlSettingsResponse_t* result = (getQuotaControlSettingsResponse_t*)((byte*)GlobalInternalData + 106612);
 		Module1.ConstructResponseInternal((getQuotaControlSettingsResponseInternal_t*)result);
-		getQuotaControlSettingsResponse_t* result2 = result;
 		if (Response == null)
 		{
-			return result2;
+			return result;
 		}
-		*((int*)result2) = (Response.result ? 1 : 0);
-		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((IntPtr)((void*)result2) + 4));
-		Module1.QuotaControlSettingsType_ManagedToNative(Response.settings, (QuotaControlSettingsType_t*)((IntPtr)((void*)result2) + 12));
-		return result2;
+		*(int*)result = (Response.result ? 1 : 0);
+		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((byte*)result + 4));
+		Module1.QuotaControlSettingsType_ManagedToNative(Response.settings, (QuotaControlSettingsType_t*)((byte*)result + 12));
+		return result;
 	}
 
 	internal unsafe static getUserDefaultAccountResponse_t* getUserDefaultAccountResponse_ManagedToNative([In] GlobalInternalData_t* GlobalInternalData, [In] getUserDefaultAccountResponse Response)
@@ -68,17 +65,16 @@ internal partial class Module1
 		{
 			return null;
 		}
-		getUserDefaultAccountResponse_t* result = (getUserDefaultAccountResponse_t*)((IntPtr)((void*)GlobalInternalData) + 106756);
+		getUserDefaultAccountResponse_t* result = (getUserDefaultAccountResponse_t*)((byte*)GlobalInternalData + 106756);
 		Module1.ConstructResponseInternal((getUserDefaultAccountResponseInternal_t*)result);
-		getUserDefaultAccountResponse_t* result2 = result;
 		if (Response == null)
 		{
-			return result2;
+			return result;
 		}
-		*((int*)result2) = (Response.result ? 1 : 0);
-		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((IntPtr)((void*)result2) + 4));
-		Module1.AccountIDType_ManagedToNative(Response.defaultAccount, (AccountIDType_t*)((IntPtr)((void*)result2) + 12));
-		return result2;
+		*(int*)result = (Response.result ? 1 : 0);
+		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((byte*)result + 4));
+		Module1.AccountIDType_ManagedToNative(Response.defaultAccount, (AccountIDType_t*)((byte*)result + 12));
+		return result;
 	}
 
 	internal unsafe static getDeviceStatusListResponse_t* getDeviceStatusListResponse_ManagedToNative([In] GlobalInternalData_t* GlobalInternalData, [In] getDeviceStatusListResponse Response)
@@ -87,17 +83,16 @@ internal partial class Module1
 		{
 			return null;
 		}
-		getDeviceStatusListResponse_t* result = (getDeviceStatusListResponse_t*)((IntPtr)((void*)GlobalInternalData) + 110216);
+		getDeviceStatusListResponse_t* result = (getDeviceStatusListResponse_t*)((byte*)GlobalInternalData + 110216);
 		Module1.ConstructResponseInternal((getDeviceStatusListResponseInternal_t*)result);
-		getDeviceStatusListResponse_t* result2 = result;
 		if (Response == null)
 		{
-			return result2;
+			return result;
 		}
-		*((int*)result2) = (Response.result ? 1 : 0);
-		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((IntPtr)((void*)result2) + 4));
-		Module1.DeviceStatusListType_ManagedToNative(Response.deviceStatus, (DeviceStatusListType_t*)((IntPtr)((void*)result2) + 12));
-		return result2;
+		*(int*)result = (Response.result ? 1 : 0);
+		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((byte*)result + 4));
+		Module1.DeviceStatusListType_ManagedToNative(Response.deviceStatus, (DeviceStatusListType_t*)((byte*)result + 12));
+		return result;
 	}
 
 	internal unsafe static void ReleaseDeviceLogsResponseInternal([In] getDeviceLogsResponseInternal_t* response)
@@ -111,18 +106,17 @@ internal partial class Module1
 		{
 			return null;
 		}
-		getDeviceLogsResponse_t* result = (getDeviceLogsResponse_t*)((IntPtr)((void*)GlobalInternalData) + 110216 + sizeof(getDeviceStatusListResponse_t));
+		getDeviceLogsResponse_t* result = (getDeviceLogsResponse_t*)((byte*)GlobalInternalData + 110216 + sizeof(getDeviceStatusListResponse_t));
 		Module1.ConstructResponseInternal((getDeviceLogsResponseInternal_t*)result);
-		getDeviceLogsResponse_t* result2 = result;
 		if (Response == null)
 		{
-			return result2;
+			return result;
 		}
-		*((int*)result2) = (Response.result ? 1 : 0);
-		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((IntPtr)((void*)result2) + 4));
-		Module1.CommonListInfoType_ManagedToNative(Response.listInfo, (CommonListInfoType_t*)((IntPtr)((void*)result2) + 12));
-		Module1.DeviceLogListType_ManagedToNative(Response.deviceLogList, (DeviceLogListType_t*)((IntPtr)((void*)result2) + 48));
-		return result2;
+		*(int*)result = (Response.result ? 1 : 0);
+		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((byte*)result + 4));
+		Module1.CommonListInfoType_ManagedToNative(Response.listInfo, (CommonListInfoType_t*)((byte*)result + 12));
+		Module1.DeviceLogListType_ManagedToNative(Response.deviceLogList, (DeviceLogListType_t*)((byte*)result + 48));
+		return result;
 	}
 
 	internal unsafe static void ReleaseAccessLogsResponseInternal([In] getAccessLogsResponseInternal_t* response)
@@ -136,18 +130,17 @@ internal partial class Module1
 		{
 			return null;
 		}
-		getAccessLogsResponse_t* result = (getAccessLogsResponse_t*)((IntPtr)((void*)GlobalInternalData) + 110216 + sizeof(getDeviceStatusListResponse_t) + sizeof(getDeviceLogsResponse_t));
+		getAccessLogsResponse_t* result = (getAccessLogsResponse_t*)((byte*)GlobalInternalData + 110216 + sizeof(getDeviceStatusListResponse_t) + sizeof(getDeviceLogsResponse_t));
 		Module1.ConstructResponseInternal((getAccessLogsResponseInternal_t*)result);
-		getAccessLogsResponse_t* result2 = result;
 		if (Response == null)
 		{
-			return result2;
+			return result;
 		}
-		*((int*)result2) = (Response.result ? 1 : 0);
-		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((IntPtr)((void*)result2) + 4));
-		Module1.CommonListInfoType_ManagedToNative(Response.listInfo, (CommonListInfoType_t*)((IntPtr)((void*)result2) + 12));
-		Module1.AccessLogListType_ManagedToNative(Response.accessLogList, (AccessLogListType_t*)((IntPtr)((void*)result2) + 48));
-		return result2;
+		*(int*)result = (Response.result ? 1 : 0);
+		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((byte*)result + 4));
+		Module1.CommonListInfoType_ManagedToNative(Response.listInfo, (CommonListInfoType_t*)((byte*)result + 12));
+		Module1.AccessLogListType_ManagedToNative(Response.accessLogList, (AccessLogListType_t*)((byte*)result + 48));
+		return result;
 	}
 
 	internal unsafe static void ReleaseWorkflowLogsResponseInternal([In] getWorkflowLogsResponseInternal_t* response)
@@ -161,18 +154,17 @@ internal partial class Module1
 		{
 			return null;
 		}
-		getWorkflowLogsResponse_t* result = (getWorkflowLogsResponse_t*)((IntPtr)((void*)GlobalInternalData) + 110216 + sizeof(getDeviceStatusListResponse_t) + sizeof(getDeviceLogsResponse_t) + sizeof(getAccessLogsResponse_t));
+		getWorkflowLogsResponse_t* result = (getWorkflowLogsResponse_t*)((byte*)GlobalInternalData + 110216 + sizeof(getDeviceStatusListResponse_t) + sizeof(getDeviceLogsResponse_t) + sizeof(getAccessLogsResponse_t));
 		Module1.ConstructResponseInternal((getWorkflowLogsResponseInternal_t*)result);
-		getWorkflowLogsResponse_t* result2 = result;
 		if (Response == null)
 		{
-			return result2;
+			return result;
 		}
-		*((int*)result2) = (Response.result ? 1 : 0);
-		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((IntPtr)((void*)result2) + 4));
-		Module1.CommonListInfoType_ManagedToNative(Response.listInfo, (CommonListInfoType_t*)((IntPtr)((void*)result2) + 12));
-		Module1.WorkflowListType_ManagedToNative(Response.workflowList, (WorkflowListType_t*)((IntPtr)((void*)result2) + 48));
-		return result2;
+		*(int*)result = (Response.result ? 1 : 0);
+		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((byte*)result + 4));
+		Module1.CommonListInfoType_ManagedToNative(Response.listInfo, (CommonListInfoType_t*)((byte*)result + 12));
+		Module1.WorkflowListType_ManagedToNative(Response.workflowList, (WorkflowListType_t*)((byte*)result + 48));
+		return result;
 	}
 
 	internal unsafe static void ReleaseSubscribeNotificationResponseInternal([In] subscribeNotificationResponseInternal_t* response)
@@ -186,18 +178,17 @@ internal partial class Module1
 		{
 			return null;
 		}
-		subscribeNotificationResponse_t* result = (subscribeNotificationResponse_t*)((IntPtr)((void*)GlobalInternalData) + 110216 + sizeof(getDeviceStatusListResponse_t) + sizeof(getDeviceLogsResponse_t) + sizeof(getAccessLogsResponse_t) + sizeof(getWorkflowLogsResponse_t));
+		subscribeNotificationResponse_t* result = (subscribeNotificationResponse_t*)((byte*)GlobalInternalData + 110216 + sizeof(getDeviceStatusListResponse_t) + sizeof(getDeviceLogsResponse_t) + sizeof(getAccessLogsResponse_t) + sizeof(getWorkflowLogsResponse_t));
 		Module1.ConstructResponseInternal((subscribeNotificationResponseInternal_t*)result);
-		subscribeNotificationResponse_t* result2 = result;
 		if (Response == null)
 		{
-			return result2;
+			return result;
 		}
-		*((int*)result2) = (Response.result ? 1 : 0);
-		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((IntPtr)((void*)result2) + 4));
-		Module1.CommonIDType_ManagedToNative(Response.subscriptionId, (CommonIDType_t*)((IntPtr)((void*)result2) + 12));
-		Module1.StringGeneralType_ManagedToNative(Response.expires, (StringGeneralType_t*)((IntPtr)((void*)result2) + 108));
-		return result2;
+		*(int*)result = (Response.result ? 1 : 0);
+		Module1.ErrorReasonType_ManagedToNative(Response.errorReason, (ErrorReasonType_t*)((byte*)result + 4));
+		Module1.CommonIDType_ManagedToNative(Response.subscriptionId, (CommonIDType_t*)((byte*)result + 12));
+		Module1.StringGeneralType_ManagedToNative(Response.expires, (StringGeneralType_t*)((byte*)result + 108));
+		return result;
 	}
 
 	internal unsafe static void ReleaseLastExceptionInfoInternal([In] GetLastExceptionInfoInternal_t* info)
@@ -211,30 +202,23 @@ internal partial class Module1
 		{
 			return;
 		}
-		GetLastExceptionInfo_t* ptr = (GetLastExceptionInfo_t*)((IntPtr)((void*)GlobalInternalData) + 110600);
-		Module1.ClearLastExceptionInfo((GetLastExceptionInfoInternal_t*)ptr);
-		GetLastExceptionInfo_t* ptr2 = ptr;
+		GetLastExceptionInfo_t* info = (GetLastExceptionInfo_t*)((byte*)GlobalInternalData + 110600);
+		Module1.ClearLastExceptionInfo((GetLastExceptionInfoInternal_t*)info);
 		if (e == null)
 		{
 			return;
 		}
-		string text = e.GetType().ToString();
-		string text2 = e.Message;
-		string stackTrace = e.StackTrace;
-		Module1.StringGeneralType_ManagedToNative(text, (StringGeneralType_t*)ptr2);
-		Module1.StringGeneralType_ManagedToNative(text2, &ptr2->message);
-		Module1.StringGeneralType_ManagedToNative(stackTrace, &ptr2->stackTrace);
+		Module1.StringGeneralType_ManagedToNative(e.GetType().ToString(), &info->exceptionType);
+		Module1.StringGeneralType_ManagedToNative(e.Message, &info->message);
+		Module1.StringGeneralType_ManagedToNative(e.StackTrace, &info->stackTrace);
 		Exception innerException = e.InnerException;
 		if (innerException == null)
 		{
 			return;
 		}
-		string text3 = innerException.GetType().ToString();
-		string message = innerException.Message;
-		string stackTrace2 = innerException.StackTrace;
-		Module1.StringGeneralType_ManagedToNative(text3, &ptr2->innerExceptionType);
-		Module1.StringGeneralType_ManagedToNative(message, &ptr2->innerMessage);
-		Module1.StringGeneralType_ManagedToNative(stackTrace2, &ptr2->innerStackTrace);
+		Module1.StringGeneralType_ManagedToNative(innerException.GetType().ToString(), &info->innerExceptionType);
+		Module1.StringGeneralType_ManagedToNative(innerException.Message, &info->innerMessage);
+		Module1.StringGeneralType_ManagedToNative(innerException.StackTrace, &info->innerStackTrace);
 	}
 
 	internal unsafe static IdContainer* AllocateIdContainer([In] IdContainer* container, [In] AllocatorBase* _Al)
@@ -279,7 +263,7 @@ internal partial class Module1
 		{
 			return result;
 		}
-		int num = *(int*)((IntPtr)((void*)Native) + 4);
+		int num = *(int*)((byte*)Native + 4);
 		if (num != 1)
 		{
 			if (num == 2)
@@ -313,7 +297,7 @@ internal partial class Module1
 		{
 			return result;
 		}
-		int num = *(int*)((IntPtr)((void*)Native) + 4);
+		int num = *(int*)((byte*)Native + 4);
 		if (num != 1)
 		{
 			if (num == 2)
@@ -347,7 +331,7 @@ internal partial class Module1
 		{
 			return result;
 		}
-		int num = *(int*)((IntPtr)((void*)Native) + 4);
+		int num = *(int*)((byte*)Native + 4);
 		if (num != 1)
 		{
 			if (num == 2)
@@ -381,7 +365,7 @@ internal partial class Module1
 		{
 			return result;
 		}
-		switch (*(int*)((IntPtr)((void*)Native) + 4) - 1)
+		switch (*(int*)((byte*)Native + 4) - 1)
 		{
 		case 0:
 			result = UserInternalAttrType.e_None;
@@ -416,7 +400,7 @@ internal partial class Module1
 		{
 			return result;
 		}
-		int num = *(int*)((IntPtr)((void*)Native) + 4);
+		int num = *(int*)((byte*)Native + 4);
 		if (num != 1)
 		{
 			if (num == 2)
@@ -446,7 +430,7 @@ internal partial class Module1
 		char* ptr = null;
 		if (ItemValue != null && *(int*)ItemValue != 1)
 		{
-			ptr = (char*)((IntPtr)((void*)ItemValue) + 4);
+			ptr = (char*)((byte*)ItemValue + 4);
 		}
 		Module1.WriteLogItem(LogControl, OffsetTabCount, ItemLabel, ptr, ItemIsOptional);
 	}
@@ -456,7 +440,7 @@ internal partial class Module1
 		char* lpSource = null;
 		if (ItemValue != null && *(int*)ItemValue != 1)
 		{
-			lpSource = *(char**)((IntPtr)((void*)ItemValue) + 4);
+			lpSource = *(char**)((byte*)ItemValue + 4);
 		}
 		Module1.WriteLogItem(LogControl, OffsetTabCount, ItemLabel, lpSource, ItemIsOptional);
 	}
@@ -466,7 +450,7 @@ internal partial class Module1
 		char* ptr = null;
 		if (ItemValue != null && *(int*)ItemValue != 1)
 		{
-			ptr = (char*)((IntPtr)((void*)ItemValue) + 4);
+			ptr = (char*)((byte*)ItemValue + 4);
 		}
 		Module1.WriteLogItem(LogControl, OffsetTabCount, ItemLabel, ptr, ItemIsOptional);
 	}
@@ -476,7 +460,7 @@ internal partial class Module1
 		char* ptr = null;
 		if (ItemValue != null && *(int*)ItemValue != 1)
 		{
-			ptr = (char*)((IntPtr)((void*)ItemValue) + 4);
+			ptr = (char*)((byte*)ItemValue + 4);
 		}
 		Module1.WriteLogItem(LogControl, OffsetTabCount, ItemLabel, ptr, ItemIsOptional);
 	}
@@ -486,7 +470,7 @@ internal partial class Module1
 		char* sessionId;
 		if (ItemValue != null && *(int*)ItemValue != 1)
 		{
-			sessionId = (char*)((IntPtr)((void*)ItemValue) + 4);
+			sessionId = (char*)((byte*)ItemValue + 4);
 		}
 		else
 		{
