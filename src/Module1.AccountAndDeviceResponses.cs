@@ -1,3 +1,5 @@
+// Module1: the account, charging, quota, device status, log and subscription responses, the last exception info, the log
+// output, file removal, the std container allocation and the enum readers.
 using System;
 using System.Runtime.InteropServices;
 using SxpSoap.sxp;

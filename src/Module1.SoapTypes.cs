@@ -1,3 +1,4 @@
+// Module1: the converters between the SxpSoap.sxp data classes and their native structs.
   using System;
   using SxpSoap.sxp;
   using System.Collections;

@@ -1,3 +1,5 @@
+// Module1: the user, group, role, LDAP and shared-account responses and their slots, the device information and process
+// writers, the list and presence-flag writers, and the X_Clear functions.
 using sxp = SxpSoap.sxp;
 
 internal partial class Module1

@@ -1,3 +1,5 @@
+// Module1 holds the native marshalling functions. This part frees the std containers' tree nodes and handles, reads
+// the native scalars and strings, and writes strings, string lists, dates and enums.
 using System;
 
 internal partial class Module1
@@ -827,7 +829,7 @@ internal partial class Module1
             for (uint i = 0; i < length; i++)
             {
                 char character = Native[i];
-                if (((character < 0x20)) || (((character > 0x7E))))
+                if (character < 0x20 || character > 0x7E)
                     return 0;
             }
         }
